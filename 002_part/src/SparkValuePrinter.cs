@@ -1,3 +1,4 @@
+using SparkRuntime = TemplateRuntime;
 using System;
 using System.Collections.Generic;
 using System.Linq;

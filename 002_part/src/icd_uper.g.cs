@@ -1,3 +1,4 @@
+using SparkRuntime = TemplateRuntime;
 #pragma warning disable 1591
 #pragma warning disable 0105
 using System;
