@@ -16,6 +16,14 @@ public class SparkValuePrinterTests
     }
 
     [Fact]
+    public void OctetStringValueShowsEachByteWithItsValue()
+    {
+        string text = SparkValuePrinter.PrintOctetStringValue("Mac", true, new byte[] { 0xAB, 0x10, 0x07 }, 3);
+
+        Assert.Equal("Mac'(Data => (171, 16, 7, others => 0))", text);
+    }
+
+    [Fact]
     public void UnknownTemplateOrGroupFailsWithItsName()
     {
         var args = new[] { Tuple.Create("sValue", (object)"x") };
