@@ -992,7 +992,7 @@ namespace Antlr.Asn1
 
 
 				// AST REWRITE
-				// elements:          typeTag, setType
+				// elements:          typeTag, setType, constraint
 				// token labels:      
 				// rule labels:       retval
 				// token list labels: 
@@ -1002,9 +1002,9 @@ namespace Antlr.Asn1
 				RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? retval.Tree : null);
 
 				root_0 = (object)adaptor.GetNilNode();
-				// 267:25: -> ^( TYPE_DEF typeTag setType )
+				// 267:25: -> ^( TYPE_DEF typeTag setType ( constraint )* )
 				{
-					//  ..\\asn1.g:267:28: ^( TYPE_DEF typeTag setType )
+					//  ..\\asn1.g:267:28: ^( TYPE_DEF typeTag setType ( constraint )* )
 					{
 					object root_1 = (object)adaptor.GetNilNode();
 					root_1 = (object)adaptor.BecomeRoot(adaptor.Create(8, "TYPE_DEF"), root_1);
@@ -1014,8 +1014,14 @@ namespace Antlr.Asn1
 						adaptor.AddChild(root_1, stream_typeTag.NextTree());
 					}
 					stream_typeTag.Reset();
-					// Only the tag and the set subtree are placed under TYPE_DEF in this branch.
 					adaptor.AddChild(root_1, stream_setType.NextTree());
+					// ..\\asn1.g:267:56: ( constraint )*
+					while ( stream_constraint.HasNext() )
+					{
+						adaptor.AddChild(root_1, stream_constraint.NextTree());
+
+					}
+					stream_constraint.Reset();
 
 					adaptor.AddChild(root_0, root_1);
 					}

@@ -421,11 +421,8 @@ public partial class asn1Parser : Parser
     	    	        	}
     	    	        	else 
     	    	        	{
-    	    	        	    // The exception cites decision 49, the enclosing optional group,
-    	    	        	    // rather than 48, the decision being made; error messages built
-    	    	        	    // from it will report that number.
     	    	        	    NoViableAltException nvae_d48s0 =
-    	    	        	        new NoViableAltException("", 49, 0, input);
+    	    	        	        new NoViableAltException("", 48, 0, input);
 
     	    	        	    throw nvae_d48s0;
     	    	        	}

@@ -196,8 +196,8 @@ public partial class asn1Parser : Parser {
             	// rule list labels:  
             	// wildcard labels: 
             	retval.Tree = root_0;
-            	// This stream wraps only the second marker. The first marker becomes the root node
-            	// and is not emitted from a stream.
+            	// This stream wraps only the second marker. The first marker is taken from
+            	// stream_EXT_MARK.
             	RewriteRuleTokenStream stream_extMark2 = new RewriteRuleTokenStream(adaptor, "token extMark2", extMark2);
             	RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? retval.Tree : null);
 
@@ -208,10 +208,12 @@ public partial class asn1Parser : Parser {
             	    {
             	    object root_1 = (object)adaptor.GetNilNode();
             	    // The SEQUENCE_EXT_BODY root is created from the first EXT_MARK token, so the
-            	    // node keeps that token's position. That first marker therefore never appears
-            	    // as a separate child. Children are added in this order: exceptionSpec,
+            	    // node keeps that token's position, and that marker is then added as the first
+            	    // child. Children are added in this order: the first marker, exceptionSpec,
             	    // extension additions, the second marker, then componentTypeList.
             	    root_1 = (object)adaptor.BecomeRoot((object)adaptor.Create(SEQUENCE_EXT_BODY, EXT_MARK218), root_1);
+
+            	    adaptor.AddChild(root_1, stream_EXT_MARK.NextNode());
 
             	    // asn1.g:475:9: ( exceptionSpec )?
             	    if ( stream_exceptionSpec.HasNext() )

@@ -536,9 +536,8 @@ public partial class asn1Parser : Antlr.Runtime.Parser {
 
             	// /workspace/Antlr3.Asn1/Asn1.g:1120:2: ( PRESENT | ABSENT | OPTIONAL )
             	int alt41 = 4;
-            	// alt41 starts at 4, which matches no case below. If the next token is not
-            	// PRESENT, ABSENT or OPTIONAL, no keyword is consumed, set90 stays null and this
-            	// switch raises no error.
+            	// If the next token is not PRESENT, ABSENT or OPTIONAL, NoViableAltException is
+            	// thrown, which the handler at the end reports and recovers from.
             	switch ( input.LA(1) ) 
             	{
             	case PRESENT:
@@ -556,6 +555,11 @@ public partial class asn1Parser : Antlr.Runtime.Parser {
             	    alt41 = 3;
             	    }
             	    break;
+            	default:
+            	    Antlr.Runtime.NoViableAltException nvae_d41s0 =
+            	        new Antlr.Runtime.NoViableAltException("", 41, 0, input);
+
+            	    throw nvae_d41s0;
             	}
 
             	// Each keyword is matched into the same set90 label, so the rewrite can take
