@@ -42,8 +42,8 @@ public static class SparkAcnEncodings
         // no narrowing to a machine integer.
         return TemplateRuntime.call("spark_acn_int", "MF", new List<Tuple<String, Object>>() {
             new Tuple<String,Object>("p", p), 
-            new Tuple<String,Object>("soMF", soMF == null ? (TemplateRuntime.StrHelper)null : TemplateRuntime.StrHelper.NewStrHelper(((FSharpOption<String>)soMF).Value)), 
-            new Tuple<String,Object>("sMFM", sMFM==null?(TemplateRuntime.StrHelper)null:TemplateRuntime.StrHelper.NewStrHelper(sMFM)), 
+            new Tuple<String,Object>("soMF", soMF == null ? null : TemplateRuntime.StrHelper.NewStrHelper(soMF.Value)), 
+            new Tuple<String,Object>("sMFM", sMFM==null?null:TemplateRuntime.StrHelper.NewStrHelper(sMFM)), 
             new Tuple<String,Object>("nUperMin", nUperMin), 
             new Tuple<String,Object>("nUperMax", nUperMax)});
     }
@@ -57,8 +57,8 @@ public static class SparkAcnEncodings
     {
         TemplateRuntime.lang = Ast.ProgrammingLanguage.Spark;
         return TemplateRuntime.call("spark_acn_int", "MFen", new List<Tuple<String, Object>>() {
-            new Tuple<String,Object>("soMF", soMF == null ? (TemplateRuntime.StrHelper)null : TemplateRuntime.StrHelper.NewStrHelper(((FSharpOption<String>)soMF).Value)), 
-            new Tuple<String,Object>("sMFM", sMFM==null?(TemplateRuntime.StrHelper)null:TemplateRuntime.StrHelper.NewStrHelper(sMFM)), 
+            new Tuple<String,Object>("soMF", soMF == null ? null : TemplateRuntime.StrHelper.NewStrHelper(soMF.Value)), 
+            new Tuple<String,Object>("sMFM", sMFM==null?null:TemplateRuntime.StrHelper.NewStrHelper(sMFM)), 
             new Tuple<String,Object>("p", p)});
     }
     /// <summary>
@@ -76,15 +76,15 @@ public static class SparkAcnEncodings
         if(!object.ReferenceEquals(codec, Ast.Codec.Encode)) return TemplateRuntime.call("spark_acn_int", "PositiveInteger_ConstSize_decode", new List<Tuple<String, Object>>() {
             new Tuple<String,Object>("p", p), 
             new Tuple<String,Object>("nFixedSize", nFixedSize), 
-            new Tuple<String,Object>("soMF", soMF == null ? (TemplateRuntime.StrHelper)null : TemplateRuntime.StrHelper.NewStrHelper(((FSharpOption<String>)soMF).Value)), 
-            new Tuple<String,Object>("sMFM", sMFM==null?(TemplateRuntime.StrHelper)null:TemplateRuntime.StrHelper.NewStrHelper(sMFM)), 
+            new Tuple<String,Object>("soMF", soMF == null ? null : TemplateRuntime.StrHelper.NewStrHelper(soMF.Value)), 
+            new Tuple<String,Object>("sMFM", sMFM==null?null:TemplateRuntime.StrHelper.NewStrHelper(sMFM)), 
             new Tuple<String,Object>("nUperMin", nUperMin), 
             new Tuple<String,Object>("nUperMax", nUperMax)});
         else return TemplateRuntime.call("spark_acn_int", "PositiveInteger_ConstSize_encode", new List<Tuple<String, Object>>() {
             new Tuple<String,Object>("p", p), 
             new Tuple<String,Object>("nFixedSize", nFixedSize), 
-            new Tuple<String,Object>("soMF", soMF == null ? (TemplateRuntime.StrHelper)null : TemplateRuntime.StrHelper.NewStrHelper(((FSharpOption<String>)soMF).Value)), 
-            new Tuple<String,Object>("sMFM", sMFM==null?(TemplateRuntime.StrHelper)null:TemplateRuntime.StrHelper.NewStrHelper(sMFM)), 
+            new Tuple<String,Object>("soMF", soMF == null ? null : TemplateRuntime.StrHelper.NewStrHelper(soMF.Value)), 
+            new Tuple<String,Object>("sMFM", sMFM==null?null:TemplateRuntime.StrHelper.NewStrHelper(sMFM)), 
             new Tuple<String,Object>("nUperMin", nUperMin), 
             new Tuple<String,Object>("nUperMax", nUperMax)});
     }
@@ -101,14 +101,14 @@ public static class SparkAcnEncodings
         // "PositiveInteger_ConstSize_8_decode".
         if(!object.ReferenceEquals(codec, Ast.Codec.Encode)) return TemplateRuntime.call("spark_acn_int", "PositiveInteger_ConstSize_8_decode", new List<Tuple<String, Object>>() {
             new Tuple<String,Object>("p", p), 
-            new Tuple<String,Object>("soMF", soMF == null ? (TemplateRuntime.StrHelper)null : TemplateRuntime.StrHelper.NewStrHelper(((FSharpOption<String>)soMF).Value)), 
-            new Tuple<String,Object>("sMFM", sMFM==null?(TemplateRuntime.StrHelper)null:TemplateRuntime.StrHelper.NewStrHelper(sMFM)), 
+            new Tuple<String,Object>("soMF", soMF == null ? null : TemplateRuntime.StrHelper.NewStrHelper(soMF.Value)), 
+            new Tuple<String,Object>("sMFM", sMFM==null?null:TemplateRuntime.StrHelper.NewStrHelper(sMFM)), 
             new Tuple<String,Object>("nUperMin", nUperMin), 
             new Tuple<String,Object>("nUperMax", nUperMax)});
         else return TemplateRuntime.call("spark_acn_int", "PositiveInteger_ConstSize_8_encode", new List<Tuple<String, Object>>() {
             new Tuple<String,Object>("p", p), 
-            new Tuple<String,Object>("soMF", soMF == null ? (TemplateRuntime.StrHelper)null : TemplateRuntime.StrHelper.NewStrHelper(((FSharpOption<String>)soMF).Value)), 
-            new Tuple<String,Object>("sMFM", sMFM==null?(TemplateRuntime.StrHelper)null:TemplateRuntime.StrHelper.NewStrHelper(sMFM)), 
+            new Tuple<String,Object>("soMF", soMF == null ? null : TemplateRuntime.StrHelper.NewStrHelper(soMF.Value)), 
+            new Tuple<String,Object>("sMFM", sMFM==null?null:TemplateRuntime.StrHelper.NewStrHelper(sMFM)), 
             new Tuple<String,Object>("nUperMin", nUperMin), 
             new Tuple<String,Object>("nUperMax", nUperMax)});
     }
@@ -123,14 +123,14 @@ public static class SparkAcnEncodings
         TemplateRuntime.lang = Ast.ProgrammingLanguage.Spark;
         if(!object.ReferenceEquals(codec, Ast.Codec.Encode)) return TemplateRuntime.call("spark_acn_int", "PositiveInteger_ConstSize_big_endian_16_decode", new List<Tuple<String, Object>>() {
             new Tuple<String,Object>("p", p), 
-            new Tuple<String,Object>("soMF", soMF == null ? (TemplateRuntime.StrHelper)null : TemplateRuntime.StrHelper.NewStrHelper(((FSharpOption<String>)soMF).Value)), 
-            new Tuple<String,Object>("sMFM", sMFM==null?(TemplateRuntime.StrHelper)null:TemplateRuntime.StrHelper.NewStrHelper(sMFM)), 
+            new Tuple<String,Object>("soMF", soMF == null ? null : TemplateRuntime.StrHelper.NewStrHelper(soMF.Value)), 
+            new Tuple<String,Object>("sMFM", sMFM==null?null:TemplateRuntime.StrHelper.NewStrHelper(sMFM)), 
             new Tuple<String,Object>("nUperMin", nUperMin), 
             new Tuple<String,Object>("nUperMax", nUperMax)});
         else return TemplateRuntime.call("spark_acn_int", "PositiveInteger_ConstSize_big_endian_16_encode", new List<Tuple<String, Object>>() {
             new Tuple<String,Object>("p", p), 
-            new Tuple<String,Object>("soMF", soMF == null ? (TemplateRuntime.StrHelper)null : TemplateRuntime.StrHelper.NewStrHelper(((FSharpOption<String>)soMF).Value)), 
-            new Tuple<String,Object>("sMFM", sMFM==null?(TemplateRuntime.StrHelper)null:TemplateRuntime.StrHelper.NewStrHelper(sMFM)), 
+            new Tuple<String,Object>("soMF", soMF == null ? null : TemplateRuntime.StrHelper.NewStrHelper(soMF.Value)), 
+            new Tuple<String,Object>("sMFM", sMFM==null?null:TemplateRuntime.StrHelper.NewStrHelper(sMFM)), 
             new Tuple<String,Object>("nUperMin", nUperMin), 
             new Tuple<String,Object>("nUperMax", nUperMax)});
     }
@@ -144,14 +144,14 @@ public static class SparkAcnEncodings
         TemplateRuntime.lang = Ast.ProgrammingLanguage.Spark;
         if(!object.ReferenceEquals(codec, Ast.Codec.Encode)) return TemplateRuntime.call("spark_acn_int", "PositiveInteger_ConstSize_big_endian_32_decode", new List<Tuple<String, Object>>() {
             new Tuple<String,Object>("p", p), 
-            new Tuple<String,Object>("soMF", soMF == null ? (TemplateRuntime.StrHelper)null : TemplateRuntime.StrHelper.NewStrHelper(((FSharpOption<String>)soMF).Value)), 
-            new Tuple<String,Object>("sMFM", sMFM==null?(TemplateRuntime.StrHelper)null:TemplateRuntime.StrHelper.NewStrHelper(sMFM)), 
+            new Tuple<String,Object>("soMF", soMF == null ? null : TemplateRuntime.StrHelper.NewStrHelper(soMF.Value)), 
+            new Tuple<String,Object>("sMFM", sMFM==null?null:TemplateRuntime.StrHelper.NewStrHelper(sMFM)), 
             new Tuple<String,Object>("nUperMin", nUperMin), 
             new Tuple<String,Object>("nUperMax", nUperMax)});
         else return TemplateRuntime.call("spark_acn_int", "PositiveInteger_ConstSize_big_endian_32_encode", new List<Tuple<String, Object>>() {
             new Tuple<String,Object>("p", p), 
-            new Tuple<String,Object>("soMF", soMF == null ? (TemplateRuntime.StrHelper)null : TemplateRuntime.StrHelper.NewStrHelper(((FSharpOption<String>)soMF).Value)), 
-            new Tuple<String,Object>("sMFM", sMFM==null?(TemplateRuntime.StrHelper)null:TemplateRuntime.StrHelper.NewStrHelper(sMFM)), 
+            new Tuple<String,Object>("soMF", soMF == null ? null : TemplateRuntime.StrHelper.NewStrHelper(soMF.Value)), 
+            new Tuple<String,Object>("sMFM", sMFM==null?null:TemplateRuntime.StrHelper.NewStrHelper(sMFM)), 
             new Tuple<String,Object>("nUperMin", nUperMin), 
             new Tuple<String,Object>("nUperMax", nUperMax)});
     }
@@ -166,14 +166,14 @@ public static class SparkAcnEncodings
         TemplateRuntime.lang = Ast.ProgrammingLanguage.Spark;
         if(!object.ReferenceEquals(codec, Ast.Codec.Encode)) return TemplateRuntime.call("spark_acn_int", "PositiveInteger_ConstSize_big_endian_64_decode", new List<Tuple<String, Object>>() {
             new Tuple<String,Object>("p", p), 
-            new Tuple<String,Object>("soMF", soMF == null ? (TemplateRuntime.StrHelper)null : TemplateRuntime.StrHelper.NewStrHelper(((FSharpOption<String>)soMF).Value)), 
-            new Tuple<String,Object>("sMFM", sMFM==null?(TemplateRuntime.StrHelper)null:TemplateRuntime.StrHelper.NewStrHelper(sMFM)), 
+            new Tuple<String,Object>("soMF", soMF == null ? null : TemplateRuntime.StrHelper.NewStrHelper(soMF.Value)), 
+            new Tuple<String,Object>("sMFM", sMFM==null?null:TemplateRuntime.StrHelper.NewStrHelper(sMFM)), 
             new Tuple<String,Object>("nUperMin", nUperMin), 
             new Tuple<String,Object>("nUperMax", nUperMax)});
         else return TemplateRuntime.call("spark_acn_int", "PositiveInteger_ConstSize_big_endian_64_encode", new List<Tuple<String, Object>>() {
             new Tuple<String,Object>("p", p), 
-            new Tuple<String,Object>("soMF", soMF == null ? (TemplateRuntime.StrHelper)null : TemplateRuntime.StrHelper.NewStrHelper(((FSharpOption<String>)soMF).Value)), 
-            new Tuple<String,Object>("sMFM", sMFM==null?(TemplateRuntime.StrHelper)null:TemplateRuntime.StrHelper.NewStrHelper(sMFM)), 
+            new Tuple<String,Object>("soMF", soMF == null ? null : TemplateRuntime.StrHelper.NewStrHelper(soMF.Value)), 
+            new Tuple<String,Object>("sMFM", sMFM==null?null:TemplateRuntime.StrHelper.NewStrHelper(sMFM)), 
             new Tuple<String,Object>("nUperMin", nUperMin), 
             new Tuple<String,Object>("nUperMax", nUperMax)});
     }
@@ -187,14 +187,14 @@ public static class SparkAcnEncodings
         TemplateRuntime.lang = Ast.ProgrammingLanguage.Spark;
         if(!object.ReferenceEquals(codec, Ast.Codec.Encode)) return TemplateRuntime.call("spark_acn_int", "PositiveInteger_ConstSize_little_endian_16_decode", new List<Tuple<String, Object>>() {
             new Tuple<String,Object>("p", p), 
-            new Tuple<String,Object>("soMF", soMF == null ? (TemplateRuntime.StrHelper)null : TemplateRuntime.StrHelper.NewStrHelper(((FSharpOption<String>)soMF).Value)), 
-            new Tuple<String,Object>("sMFM", sMFM==null?(TemplateRuntime.StrHelper)null:TemplateRuntime.StrHelper.NewStrHelper(sMFM)), 
+            new Tuple<String,Object>("soMF", soMF == null ? null : TemplateRuntime.StrHelper.NewStrHelper(soMF.Value)), 
+            new Tuple<String,Object>("sMFM", sMFM==null?null:TemplateRuntime.StrHelper.NewStrHelper(sMFM)), 
             new Tuple<String,Object>("nUperMin", nUperMin), 
             new Tuple<String,Object>("nUperMax", nUperMax)});
         else return TemplateRuntime.call("spark_acn_int", "PositiveInteger_ConstSize_little_endian_16_encode", new List<Tuple<String, Object>>() {
             new Tuple<String,Object>("p", p), 
-            new Tuple<String,Object>("soMF", soMF == null ? (TemplateRuntime.StrHelper)null : TemplateRuntime.StrHelper.NewStrHelper(((FSharpOption<String>)soMF).Value)), 
-            new Tuple<String,Object>("sMFM", sMFM==null?(TemplateRuntime.StrHelper)null:TemplateRuntime.StrHelper.NewStrHelper(sMFM)), 
+            new Tuple<String,Object>("soMF", soMF == null ? null : TemplateRuntime.StrHelper.NewStrHelper(soMF.Value)), 
+            new Tuple<String,Object>("sMFM", sMFM==null?null:TemplateRuntime.StrHelper.NewStrHelper(sMFM)), 
             new Tuple<String,Object>("nUperMin", nUperMin), 
             new Tuple<String,Object>("nUperMax", nUperMax)});
     }
@@ -208,14 +208,14 @@ public static class SparkAcnEncodings
         TemplateRuntime.lang = Ast.ProgrammingLanguage.Spark;
         if(!object.ReferenceEquals(codec, Ast.Codec.Encode)) return TemplateRuntime.call("spark_acn_int", "PositiveInteger_ConstSize_little_endian_32_decode", new List<Tuple<String, Object>>() {
             new Tuple<String,Object>("p", p), 
-            new Tuple<String,Object>("soMF", soMF == null ? (TemplateRuntime.StrHelper)null : TemplateRuntime.StrHelper.NewStrHelper(((FSharpOption<String>)soMF).Value)), 
-            new Tuple<String,Object>("sMFM", sMFM==null?(TemplateRuntime.StrHelper)null:TemplateRuntime.StrHelper.NewStrHelper(sMFM)), 
+            new Tuple<String,Object>("soMF", soMF == null ? null : TemplateRuntime.StrHelper.NewStrHelper(soMF.Value)), 
+            new Tuple<String,Object>("sMFM", sMFM==null?null:TemplateRuntime.StrHelper.NewStrHelper(sMFM)), 
             new Tuple<String,Object>("nUperMin", nUperMin), 
             new Tuple<String,Object>("nUperMax", nUperMax)});
         else return TemplateRuntime.call("spark_acn_int", "PositiveInteger_ConstSize_little_endian_32_encode", new List<Tuple<String, Object>>() {
             new Tuple<String,Object>("p", p), 
-            new Tuple<String,Object>("soMF", soMF == null ? (TemplateRuntime.StrHelper)null : TemplateRuntime.StrHelper.NewStrHelper(((FSharpOption<String>)soMF).Value)), 
-            new Tuple<String,Object>("sMFM", sMFM==null?(TemplateRuntime.StrHelper)null:TemplateRuntime.StrHelper.NewStrHelper(sMFM)), 
+            new Tuple<String,Object>("soMF", soMF == null ? null : TemplateRuntime.StrHelper.NewStrHelper(soMF.Value)), 
+            new Tuple<String,Object>("sMFM", sMFM==null?null:TemplateRuntime.StrHelper.NewStrHelper(sMFM)), 
             new Tuple<String,Object>("nUperMin", nUperMin), 
             new Tuple<String,Object>("nUperMax", nUperMax)});
     }
@@ -229,14 +229,14 @@ public static class SparkAcnEncodings
         TemplateRuntime.lang = Ast.ProgrammingLanguage.Spark;
         if(!object.ReferenceEquals(codec, Ast.Codec.Encode)) return TemplateRuntime.call("spark_acn_int", "PositiveInteger_ConstSize_little_endian_64_decode", new List<Tuple<String, Object>>() {
             new Tuple<String,Object>("p", p), 
-            new Tuple<String,Object>("soMF", soMF == null ? (TemplateRuntime.StrHelper)null : TemplateRuntime.StrHelper.NewStrHelper(((FSharpOption<String>)soMF).Value)), 
-            new Tuple<String,Object>("sMFM", sMFM==null?(TemplateRuntime.StrHelper)null:TemplateRuntime.StrHelper.NewStrHelper(sMFM)), 
+            new Tuple<String,Object>("soMF", soMF == null ? null : TemplateRuntime.StrHelper.NewStrHelper(soMF.Value)), 
+            new Tuple<String,Object>("sMFM", sMFM==null?null:TemplateRuntime.StrHelper.NewStrHelper(sMFM)), 
             new Tuple<String,Object>("nUperMin", nUperMin), 
             new Tuple<String,Object>("nUperMax", nUperMax)});
         else return TemplateRuntime.call("spark_acn_int", "PositiveInteger_ConstSize_little_endian_64_encode", new List<Tuple<String, Object>>() {
             new Tuple<String,Object>("p", p), 
-            new Tuple<String,Object>("soMF", soMF == null ? (TemplateRuntime.StrHelper)null : TemplateRuntime.StrHelper.NewStrHelper(((FSharpOption<String>)soMF).Value)), 
-            new Tuple<String,Object>("sMFM", sMFM==null?(TemplateRuntime.StrHelper)null:TemplateRuntime.StrHelper.NewStrHelper(sMFM)), 
+            new Tuple<String,Object>("soMF", soMF == null ? null : TemplateRuntime.StrHelper.NewStrHelper(soMF.Value)), 
+            new Tuple<String,Object>("sMFM", sMFM==null?null:TemplateRuntime.StrHelper.NewStrHelper(sMFM)), 
             new Tuple<String,Object>("nUperMin", nUperMin), 
             new Tuple<String,Object>("nUperMax", nUperMax)});
     }
@@ -250,13 +250,13 @@ public static class SparkAcnEncodings
         TemplateRuntime.lang = Ast.ProgrammingLanguage.Spark;
         if(!object.ReferenceEquals(codec, Ast.Codec.Encode)) return TemplateRuntime.call("spark_acn_int", "PositiveInteger_VarSize_LengthEmbedded_decode", new List<Tuple<String, Object>>() {
             new Tuple<String,Object>("p", p), 
-            new Tuple<String,Object>("soMF", soMF == null ? (TemplateRuntime.StrHelper)null : TemplateRuntime.StrHelper.NewStrHelper(((FSharpOption<String>)soMF).Value)), 
-            new Tuple<String,Object>("sMFM", sMFM==null?(TemplateRuntime.StrHelper)null:TemplateRuntime.StrHelper.NewStrHelper(sMFM)), 
+            new Tuple<String,Object>("soMF", soMF == null ? null : TemplateRuntime.StrHelper.NewStrHelper(soMF.Value)), 
+            new Tuple<String,Object>("sMFM", sMFM==null?null:TemplateRuntime.StrHelper.NewStrHelper(sMFM)), 
             new Tuple<String,Object>("nUperMin", nUperMin)});
         else return TemplateRuntime.call("spark_acn_int", "PositiveInteger_VarSize_LengthEmbedded_encode", new List<Tuple<String, Object>>() {
             new Tuple<String,Object>("p", p), 
-            new Tuple<String,Object>("soMF", soMF == null ? (TemplateRuntime.StrHelper)null : TemplateRuntime.StrHelper.NewStrHelper(((FSharpOption<String>)soMF).Value)), 
-            new Tuple<String,Object>("sMFM", sMFM==null?(TemplateRuntime.StrHelper)null:TemplateRuntime.StrHelper.NewStrHelper(sMFM)), 
+            new Tuple<String,Object>("soMF", soMF == null ? null : TemplateRuntime.StrHelper.NewStrHelper(soMF.Value)), 
+            new Tuple<String,Object>("sMFM", sMFM==null?null:TemplateRuntime.StrHelper.NewStrHelper(sMFM)), 
             new Tuple<String,Object>("nUperMin", nUperMin)});
     }
     /// <summary>
@@ -273,15 +273,15 @@ public static class SparkAcnEncodings
         // PositiveInteger_ConstSize's.
         if(!object.ReferenceEquals(codec, Ast.Codec.Encode)) return TemplateRuntime.call("spark_acn_int", "TwosComplement_ConstSize_decode", new List<Tuple<String, Object>>() {
             new Tuple<String,Object>("p", p), 
-            new Tuple<String,Object>("soMF", soMF == null ? (TemplateRuntime.StrHelper)null : TemplateRuntime.StrHelper.NewStrHelper(((FSharpOption<String>)soMF).Value)), 
-            new Tuple<String,Object>("sMFM", sMFM==null?(TemplateRuntime.StrHelper)null:TemplateRuntime.StrHelper.NewStrHelper(sMFM)), 
+            new Tuple<String,Object>("soMF", soMF == null ? null : TemplateRuntime.StrHelper.NewStrHelper(soMF.Value)), 
+            new Tuple<String,Object>("sMFM", sMFM==null?null:TemplateRuntime.StrHelper.NewStrHelper(sMFM)), 
             new Tuple<String,Object>("nFixedSize", nFixedSize), 
             new Tuple<String,Object>("nUperMin", nUperMin), 
             new Tuple<String,Object>("nUperMax", nUperMax)});
         else return TemplateRuntime.call("spark_acn_int", "TwosComplement_ConstSize_encode", new List<Tuple<String, Object>>() {
             new Tuple<String,Object>("p", p), 
-            new Tuple<String,Object>("soMF", soMF == null ? (TemplateRuntime.StrHelper)null : TemplateRuntime.StrHelper.NewStrHelper(((FSharpOption<String>)soMF).Value)), 
-            new Tuple<String,Object>("sMFM", sMFM==null?(TemplateRuntime.StrHelper)null:TemplateRuntime.StrHelper.NewStrHelper(sMFM)), 
+            new Tuple<String,Object>("soMF", soMF == null ? null : TemplateRuntime.StrHelper.NewStrHelper(soMF.Value)), 
+            new Tuple<String,Object>("sMFM", sMFM==null?null:TemplateRuntime.StrHelper.NewStrHelper(sMFM)), 
             new Tuple<String,Object>("nFixedSize", nFixedSize), 
             new Tuple<String,Object>("nUperMin", nUperMin), 
             new Tuple<String,Object>("nUperMax", nUperMax)});
@@ -297,14 +297,14 @@ public static class SparkAcnEncodings
         TemplateRuntime.lang = Ast.ProgrammingLanguage.Spark;
         if(!object.ReferenceEquals(codec, Ast.Codec.Encode)) return TemplateRuntime.call("spark_acn_int", "TwosComplement_ConstSize_8_decode", new List<Tuple<String, Object>>() {
             new Tuple<String,Object>("p", p), 
-            new Tuple<String,Object>("soMF", soMF == null ? (TemplateRuntime.StrHelper)null : TemplateRuntime.StrHelper.NewStrHelper(((FSharpOption<String>)soMF).Value)), 
-            new Tuple<String,Object>("sMFM", sMFM==null?(TemplateRuntime.StrHelper)null:TemplateRuntime.StrHelper.NewStrHelper(sMFM)), 
+            new Tuple<String,Object>("soMF", soMF == null ? null : TemplateRuntime.StrHelper.NewStrHelper(soMF.Value)), 
+            new Tuple<String,Object>("sMFM", sMFM==null?null:TemplateRuntime.StrHelper.NewStrHelper(sMFM)), 
             new Tuple<String,Object>("nUperMin", nUperMin), 
             new Tuple<String,Object>("nUperMax", nUperMax)});
         else return TemplateRuntime.call("spark_acn_int", "TwosComplement_ConstSize_8_encode", new List<Tuple<String, Object>>() {
             new Tuple<String,Object>("p", p), 
-            new Tuple<String,Object>("soMF", soMF == null ? (TemplateRuntime.StrHelper)null : TemplateRuntime.StrHelper.NewStrHelper(((FSharpOption<String>)soMF).Value)), 
-            new Tuple<String,Object>("sMFM", sMFM==null?(TemplateRuntime.StrHelper)null:TemplateRuntime.StrHelper.NewStrHelper(sMFM)), 
+            new Tuple<String,Object>("soMF", soMF == null ? null : TemplateRuntime.StrHelper.NewStrHelper(soMF.Value)), 
+            new Tuple<String,Object>("sMFM", sMFM==null?null:TemplateRuntime.StrHelper.NewStrHelper(sMFM)), 
             new Tuple<String,Object>("nUperMin", nUperMin), 
             new Tuple<String,Object>("nUperMax", nUperMax)});
     }
@@ -318,14 +318,14 @@ public static class SparkAcnEncodings
         TemplateRuntime.lang = Ast.ProgrammingLanguage.Spark;
         if(!object.ReferenceEquals(codec, Ast.Codec.Encode)) return TemplateRuntime.call("spark_acn_int", "TwosComplement_ConstSize_big_endian_16_decode", new List<Tuple<String, Object>>() {
             new Tuple<String,Object>("p", p), 
-            new Tuple<String,Object>("soMF", soMF == null ? (TemplateRuntime.StrHelper)null : TemplateRuntime.StrHelper.NewStrHelper(((FSharpOption<String>)soMF).Value)), 
-            new Tuple<String,Object>("sMFM", sMFM==null?(TemplateRuntime.StrHelper)null:TemplateRuntime.StrHelper.NewStrHelper(sMFM)), 
+            new Tuple<String,Object>("soMF", soMF == null ? null : TemplateRuntime.StrHelper.NewStrHelper(soMF.Value)), 
+            new Tuple<String,Object>("sMFM", sMFM==null?null:TemplateRuntime.StrHelper.NewStrHelper(sMFM)), 
             new Tuple<String,Object>("nUperMin", nUperMin), 
             new Tuple<String,Object>("nUperMax", nUperMax)});
         else return TemplateRuntime.call("spark_acn_int", "TwosComplement_ConstSize_big_endian_16_encode", new List<Tuple<String, Object>>() {
             new Tuple<String,Object>("p", p), 
-            new Tuple<String,Object>("soMF", soMF == null ? (TemplateRuntime.StrHelper)null : TemplateRuntime.StrHelper.NewStrHelper(((FSharpOption<String>)soMF).Value)), 
-            new Tuple<String,Object>("sMFM", sMFM==null?(TemplateRuntime.StrHelper)null:TemplateRuntime.StrHelper.NewStrHelper(sMFM)), 
+            new Tuple<String,Object>("soMF", soMF == null ? null : TemplateRuntime.StrHelper.NewStrHelper(soMF.Value)), 
+            new Tuple<String,Object>("sMFM", sMFM==null?null:TemplateRuntime.StrHelper.NewStrHelper(sMFM)), 
             new Tuple<String,Object>("nUperMin", nUperMin), 
             new Tuple<String,Object>("nUperMax", nUperMax)});
     }
@@ -339,14 +339,14 @@ public static class SparkAcnEncodings
         TemplateRuntime.lang = Ast.ProgrammingLanguage.Spark;
         if(!object.ReferenceEquals(codec, Ast.Codec.Encode)) return TemplateRuntime.call("spark_acn_int", "TwosComplement_ConstSize_big_endian_32_decode", new List<Tuple<String, Object>>() {
             new Tuple<String,Object>("p", p), 
-            new Tuple<String,Object>("soMF", soMF == null ? (TemplateRuntime.StrHelper)null : TemplateRuntime.StrHelper.NewStrHelper(((FSharpOption<String>)soMF).Value)), 
-            new Tuple<String,Object>("sMFM", sMFM==null?(TemplateRuntime.StrHelper)null:TemplateRuntime.StrHelper.NewStrHelper(sMFM)), 
+            new Tuple<String,Object>("soMF", soMF == null ? null : TemplateRuntime.StrHelper.NewStrHelper(soMF.Value)), 
+            new Tuple<String,Object>("sMFM", sMFM==null?null:TemplateRuntime.StrHelper.NewStrHelper(sMFM)), 
             new Tuple<String,Object>("nUperMin", nUperMin), 
             new Tuple<String,Object>("nUperMax", nUperMax)});
         else return TemplateRuntime.call("spark_acn_int", "TwosComplement_ConstSize_big_endian_32_encode", new List<Tuple<String, Object>>() {
             new Tuple<String,Object>("p", p), 
-            new Tuple<String,Object>("soMF", soMF == null ? (TemplateRuntime.StrHelper)null : TemplateRuntime.StrHelper.NewStrHelper(((FSharpOption<String>)soMF).Value)), 
-            new Tuple<String,Object>("sMFM", sMFM==null?(TemplateRuntime.StrHelper)null:TemplateRuntime.StrHelper.NewStrHelper(sMFM)), 
+            new Tuple<String,Object>("soMF", soMF == null ? null : TemplateRuntime.StrHelper.NewStrHelper(soMF.Value)), 
+            new Tuple<String,Object>("sMFM", sMFM==null?null:TemplateRuntime.StrHelper.NewStrHelper(sMFM)), 
             new Tuple<String,Object>("nUperMin", nUperMin), 
             new Tuple<String,Object>("nUperMax", nUperMax)});
     }
@@ -360,14 +360,14 @@ public static class SparkAcnEncodings
         TemplateRuntime.lang = Ast.ProgrammingLanguage.Spark;
         if(!object.ReferenceEquals(codec, Ast.Codec.Encode)) return TemplateRuntime.call("spark_acn_int", "TwosComplement_ConstSize_big_endian_64_decode", new List<Tuple<String, Object>>() {
             new Tuple<String,Object>("p", p), 
-            new Tuple<String,Object>("soMF", soMF == null ? (TemplateRuntime.StrHelper)null : TemplateRuntime.StrHelper.NewStrHelper(((FSharpOption<String>)soMF).Value)), 
-            new Tuple<String,Object>("sMFM", sMFM==null?(TemplateRuntime.StrHelper)null:TemplateRuntime.StrHelper.NewStrHelper(sMFM)), 
+            new Tuple<String,Object>("soMF", soMF == null ? null : TemplateRuntime.StrHelper.NewStrHelper(soMF.Value)), 
+            new Tuple<String,Object>("sMFM", sMFM==null?null:TemplateRuntime.StrHelper.NewStrHelper(sMFM)), 
             new Tuple<String,Object>("nUperMin", nUperMin), 
             new Tuple<String,Object>("nUperMax", nUperMax)});
         else return TemplateRuntime.call("spark_acn_int", "TwosComplement_ConstSize_big_endian_64_encode", new List<Tuple<String, Object>>() {
             new Tuple<String,Object>("p", p), 
-            new Tuple<String,Object>("soMF", soMF == null ? (TemplateRuntime.StrHelper)null : TemplateRuntime.StrHelper.NewStrHelper(((FSharpOption<String>)soMF).Value)), 
-            new Tuple<String,Object>("sMFM", sMFM==null?(TemplateRuntime.StrHelper)null:TemplateRuntime.StrHelper.NewStrHelper(sMFM)), 
+            new Tuple<String,Object>("soMF", soMF == null ? null : TemplateRuntime.StrHelper.NewStrHelper(soMF.Value)), 
+            new Tuple<String,Object>("sMFM", sMFM==null?null:TemplateRuntime.StrHelper.NewStrHelper(sMFM)), 
             new Tuple<String,Object>("nUperMin", nUperMin), 
             new Tuple<String,Object>("nUperMax", nUperMax)});
     }
@@ -382,14 +382,14 @@ public static class SparkAcnEncodings
         TemplateRuntime.lang = Ast.ProgrammingLanguage.Spark;
         if(!object.ReferenceEquals(codec, Ast.Codec.Encode)) return TemplateRuntime.call("spark_acn_int", "TwosComplement_ConstSize_little_endian_16_decode", new List<Tuple<String, Object>>() {
             new Tuple<String,Object>("p", p), 
-            new Tuple<String,Object>("soMF", soMF == null ? (TemplateRuntime.StrHelper)null : TemplateRuntime.StrHelper.NewStrHelper(((FSharpOption<String>)soMF).Value)), 
-            new Tuple<String,Object>("sMFM", sMFM==null?(TemplateRuntime.StrHelper)null:TemplateRuntime.StrHelper.NewStrHelper(sMFM)), 
+            new Tuple<String,Object>("soMF", soMF == null ? null : TemplateRuntime.StrHelper.NewStrHelper(soMF.Value)), 
+            new Tuple<String,Object>("sMFM", sMFM==null?null:TemplateRuntime.StrHelper.NewStrHelper(sMFM)), 
             new Tuple<String,Object>("nUperMin", nUperMin), 
             new Tuple<String,Object>("nUperMax", nUperMax)});
         else return TemplateRuntime.call("spark_acn_int", "TwosComplement_ConstSize_little_endian_16_encode", new List<Tuple<String, Object>>() {
             new Tuple<String,Object>("p", p), 
-            new Tuple<String,Object>("soMF", soMF == null ? (TemplateRuntime.StrHelper)null : TemplateRuntime.StrHelper.NewStrHelper(((FSharpOption<String>)soMF).Value)), 
-            new Tuple<String,Object>("sMFM", sMFM==null?(TemplateRuntime.StrHelper)null:TemplateRuntime.StrHelper.NewStrHelper(sMFM)), 
+            new Tuple<String,Object>("soMF", soMF == null ? null : TemplateRuntime.StrHelper.NewStrHelper(soMF.Value)), 
+            new Tuple<String,Object>("sMFM", sMFM==null?null:TemplateRuntime.StrHelper.NewStrHelper(sMFM)), 
             new Tuple<String,Object>("nUperMin", nUperMin), 
             new Tuple<String,Object>("nUperMax", nUperMax)});
     }
@@ -403,14 +403,14 @@ public static class SparkAcnEncodings
         TemplateRuntime.lang = Ast.ProgrammingLanguage.Spark;
         if(!object.ReferenceEquals(codec, Ast.Codec.Encode)) return TemplateRuntime.call("spark_acn_int", "TwosComplement_ConstSize_little_endian_32_decode", new List<Tuple<String, Object>>() {
             new Tuple<String,Object>("p", p), 
-            new Tuple<String,Object>("soMF", soMF == null ? (TemplateRuntime.StrHelper)null : TemplateRuntime.StrHelper.NewStrHelper(((FSharpOption<String>)soMF).Value)), 
-            new Tuple<String,Object>("sMFM", sMFM==null?(TemplateRuntime.StrHelper)null:TemplateRuntime.StrHelper.NewStrHelper(sMFM)), 
+            new Tuple<String,Object>("soMF", soMF == null ? null : TemplateRuntime.StrHelper.NewStrHelper(soMF.Value)), 
+            new Tuple<String,Object>("sMFM", sMFM==null?null:TemplateRuntime.StrHelper.NewStrHelper(sMFM)), 
             new Tuple<String,Object>("nUperMin", nUperMin), 
             new Tuple<String,Object>("nUperMax", nUperMax)});
         else return TemplateRuntime.call("spark_acn_int", "TwosComplement_ConstSize_little_endian_32_encode", new List<Tuple<String, Object>>() {
             new Tuple<String,Object>("p", p), 
-            new Tuple<String,Object>("soMF", soMF == null ? (TemplateRuntime.StrHelper)null : TemplateRuntime.StrHelper.NewStrHelper(((FSharpOption<String>)soMF).Value)), 
-            new Tuple<String,Object>("sMFM", sMFM==null?(TemplateRuntime.StrHelper)null:TemplateRuntime.StrHelper.NewStrHelper(sMFM)), 
+            new Tuple<String,Object>("soMF", soMF == null ? null : TemplateRuntime.StrHelper.NewStrHelper(soMF.Value)), 
+            new Tuple<String,Object>("sMFM", sMFM==null?null:TemplateRuntime.StrHelper.NewStrHelper(sMFM)), 
             new Tuple<String,Object>("nUperMin", nUperMin), 
             new Tuple<String,Object>("nUperMax", nUperMax)});
     }
@@ -423,14 +423,14 @@ public static class SparkAcnEncodings
         TemplateRuntime.lang = Ast.ProgrammingLanguage.Spark;
         if(!object.ReferenceEquals(codec, Ast.Codec.Encode)) return TemplateRuntime.call("spark_acn_int", "TwosComplement_ConstSize_little_endian_64_decode", new List<Tuple<String, Object>>() {
             new Tuple<String,Object>("p", p), 
-            new Tuple<String,Object>("soMF", soMF == null ? (TemplateRuntime.StrHelper)null : TemplateRuntime.StrHelper.NewStrHelper(((FSharpOption<String>)soMF).Value)), 
-            new Tuple<String,Object>("sMFM", sMFM==null?(TemplateRuntime.StrHelper)null:TemplateRuntime.StrHelper.NewStrHelper(sMFM)), 
+            new Tuple<String,Object>("soMF", soMF == null ? null : TemplateRuntime.StrHelper.NewStrHelper(soMF.Value)), 
+            new Tuple<String,Object>("sMFM", sMFM==null?null:TemplateRuntime.StrHelper.NewStrHelper(sMFM)), 
             new Tuple<String,Object>("nUperMin", nUperMin), 
             new Tuple<String,Object>("nUperMax", nUperMax)});
         else return TemplateRuntime.call("spark_acn_int", "TwosComplement_ConstSize_little_endian_64_encode", new List<Tuple<String, Object>>() {
             new Tuple<String,Object>("p", p), 
-            new Tuple<String,Object>("soMF", soMF == null ? (TemplateRuntime.StrHelper)null : TemplateRuntime.StrHelper.NewStrHelper(((FSharpOption<String>)soMF).Value)), 
-            new Tuple<String,Object>("sMFM", sMFM==null?(TemplateRuntime.StrHelper)null:TemplateRuntime.StrHelper.NewStrHelper(sMFM)), 
+            new Tuple<String,Object>("soMF", soMF == null ? null : TemplateRuntime.StrHelper.NewStrHelper(soMF.Value)), 
+            new Tuple<String,Object>("sMFM", sMFM==null?null:TemplateRuntime.StrHelper.NewStrHelper(sMFM)), 
             new Tuple<String,Object>("nUperMin", nUperMin), 
             new Tuple<String,Object>("nUperMax", nUperMax)});
     }
@@ -447,12 +447,12 @@ public static class SparkAcnEncodings
         // identical in both branches.
         if(!object.ReferenceEquals(codec, Ast.Codec.Encode)) return TemplateRuntime.call("spark_acn_int", "TwosComplement_VarSize_LengthEmbedded_decode", new List<Tuple<String, Object>>() {
             new Tuple<String,Object>("p", p), 
-            new Tuple<String,Object>("soMF", soMF == null ? (TemplateRuntime.StrHelper)null : TemplateRuntime.StrHelper.NewStrHelper(((FSharpOption<String>)soMF).Value)), 
-            new Tuple<String,Object>("sMFM", sMFM==null?(TemplateRuntime.StrHelper)null:TemplateRuntime.StrHelper.NewStrHelper(sMFM))});
+            new Tuple<String,Object>("soMF", soMF == null ? null : TemplateRuntime.StrHelper.NewStrHelper(soMF.Value)), 
+            new Tuple<String,Object>("sMFM", sMFM==null?null:TemplateRuntime.StrHelper.NewStrHelper(sMFM))});
         else return TemplateRuntime.call("spark_acn_int", "TwosComplement_VarSize_LengthEmbedded_encode", new List<Tuple<String, Object>>() {
             new Tuple<String,Object>("p", p), 
-            new Tuple<String,Object>("soMF", soMF == null ? (TemplateRuntime.StrHelper)null : TemplateRuntime.StrHelper.NewStrHelper(((FSharpOption<String>)soMF).Value)), 
-            new Tuple<String,Object>("sMFM", sMFM==null?(TemplateRuntime.StrHelper)null:TemplateRuntime.StrHelper.NewStrHelper(sMFM))});
+            new Tuple<String,Object>("soMF", soMF == null ? null : TemplateRuntime.StrHelper.NewStrHelper(soMF.Value)), 
+            new Tuple<String,Object>("sMFM", sMFM==null?null:TemplateRuntime.StrHelper.NewStrHelper(sMFM))});
     }
     /// <summary>
     /// Sends six entries, with nNibbles last after the two bounds. All three numbers are
@@ -465,15 +465,15 @@ public static class SparkAcnEncodings
         TemplateRuntime.lang = Ast.ProgrammingLanguage.Spark;
         if(!object.ReferenceEquals(codec, Ast.Codec.Encode)) return TemplateRuntime.call("spark_acn_int", "BCD_ConstSize_decode", new List<Tuple<String, Object>>() {
             new Tuple<String,Object>("p", p), 
-            new Tuple<String,Object>("soMF", soMF == null ? (TemplateRuntime.StrHelper)null : TemplateRuntime.StrHelper.NewStrHelper(((FSharpOption<String>)soMF).Value)), 
-            new Tuple<String,Object>("sMFM", sMFM==null?(TemplateRuntime.StrHelper)null:TemplateRuntime.StrHelper.NewStrHelper(sMFM)), 
+            new Tuple<String,Object>("soMF", soMF == null ? null : TemplateRuntime.StrHelper.NewStrHelper(soMF.Value)), 
+            new Tuple<String,Object>("sMFM", sMFM==null?null:TemplateRuntime.StrHelper.NewStrHelper(sMFM)), 
             new Tuple<String,Object>("nUperMin", nUperMin), 
             new Tuple<String,Object>("nUperMax", nUperMax), 
             new Tuple<String,Object>("nNibbles", nNibbles)});
         else return TemplateRuntime.call("spark_acn_int", "BCD_ConstSize_encode", new List<Tuple<String, Object>>() {
             new Tuple<String,Object>("p", p), 
-            new Tuple<String,Object>("soMF", soMF == null ? (TemplateRuntime.StrHelper)null : TemplateRuntime.StrHelper.NewStrHelper(((FSharpOption<String>)soMF).Value)), 
-            new Tuple<String,Object>("sMFM", sMFM==null?(TemplateRuntime.StrHelper)null:TemplateRuntime.StrHelper.NewStrHelper(sMFM)), 
+            new Tuple<String,Object>("soMF", soMF == null ? null : TemplateRuntime.StrHelper.NewStrHelper(soMF.Value)), 
+            new Tuple<String,Object>("sMFM", sMFM==null?null:TemplateRuntime.StrHelper.NewStrHelper(sMFM)), 
             new Tuple<String,Object>("nUperMin", nUperMin), 
             new Tuple<String,Object>("nUperMax", nUperMax), 
             new Tuple<String,Object>("nNibbles", nNibbles)});
@@ -488,12 +488,12 @@ public static class SparkAcnEncodings
         TemplateRuntime.lang = Ast.ProgrammingLanguage.Spark;
         if(!object.ReferenceEquals(codec, Ast.Codec.Encode)) return TemplateRuntime.call("spark_acn_int", "BCD_VarSize_LengthEmbedded_decode", new List<Tuple<String, Object>>() {
             new Tuple<String,Object>("p", p), 
-            new Tuple<String,Object>("soMF", soMF == null ? (TemplateRuntime.StrHelper)null : TemplateRuntime.StrHelper.NewStrHelper(((FSharpOption<String>)soMF).Value)), 
-            new Tuple<String,Object>("sMFM", sMFM==null?(TemplateRuntime.StrHelper)null:TemplateRuntime.StrHelper.NewStrHelper(sMFM))});
+            new Tuple<String,Object>("soMF", soMF == null ? null : TemplateRuntime.StrHelper.NewStrHelper(soMF.Value)), 
+            new Tuple<String,Object>("sMFM", sMFM==null?null:TemplateRuntime.StrHelper.NewStrHelper(sMFM))});
         else return TemplateRuntime.call("spark_acn_int", "BCD_VarSize_LengthEmbedded_encode", new List<Tuple<String, Object>>() {
             new Tuple<String,Object>("p", p), 
-            new Tuple<String,Object>("soMF", soMF == null ? (TemplateRuntime.StrHelper)null : TemplateRuntime.StrHelper.NewStrHelper(((FSharpOption<String>)soMF).Value)), 
-            new Tuple<String,Object>("sMFM", sMFM==null?(TemplateRuntime.StrHelper)null:TemplateRuntime.StrHelper.NewStrHelper(sMFM))});
+            new Tuple<String,Object>("soMF", soMF == null ? null : TemplateRuntime.StrHelper.NewStrHelper(soMF.Value)), 
+            new Tuple<String,Object>("sMFM", sMFM==null?null:TemplateRuntime.StrHelper.NewStrHelper(sMFM))});
     }
     /// <summary>
     /// Passes both bounds but no size value, so the five-entry list matches the fixed-width integer
@@ -504,14 +504,14 @@ public static class SparkAcnEncodings
         TemplateRuntime.lang = Ast.ProgrammingLanguage.Spark;
         if(!object.ReferenceEquals(codec, Ast.Codec.Encode)) return TemplateRuntime.call("spark_acn_int", "BCD_VarSize_NullTerminated_decode", new List<Tuple<String, Object>>() {
             new Tuple<String,Object>("p", p), 
-            new Tuple<String,Object>("soMF", soMF == null ? (TemplateRuntime.StrHelper)null : TemplateRuntime.StrHelper.NewStrHelper(((FSharpOption<String>)soMF).Value)), 
-            new Tuple<String,Object>("sMFM", sMFM==null?(TemplateRuntime.StrHelper)null:TemplateRuntime.StrHelper.NewStrHelper(sMFM)), 
+            new Tuple<String,Object>("soMF", soMF == null ? null : TemplateRuntime.StrHelper.NewStrHelper(soMF.Value)), 
+            new Tuple<String,Object>("sMFM", sMFM==null?null:TemplateRuntime.StrHelper.NewStrHelper(sMFM)), 
             new Tuple<String,Object>("nUperMin", nUperMin), 
             new Tuple<String,Object>("nUperMax", nUperMax)});
         else return TemplateRuntime.call("spark_acn_int", "BCD_VarSize_NullTerminated_encode", new List<Tuple<String, Object>>() {
             new Tuple<String,Object>("p", p), 
-            new Tuple<String,Object>("soMF", soMF == null ? (TemplateRuntime.StrHelper)null : TemplateRuntime.StrHelper.NewStrHelper(((FSharpOption<String>)soMF).Value)), 
-            new Tuple<String,Object>("sMFM", sMFM==null?(TemplateRuntime.StrHelper)null:TemplateRuntime.StrHelper.NewStrHelper(sMFM)), 
+            new Tuple<String,Object>("soMF", soMF == null ? null : TemplateRuntime.StrHelper.NewStrHelper(soMF.Value)), 
+            new Tuple<String,Object>("sMFM", sMFM==null?null:TemplateRuntime.StrHelper.NewStrHelper(sMFM)), 
             new Tuple<String,Object>("nUperMin", nUperMin), 
             new Tuple<String,Object>("nUperMax", nUperMax)});
     }
@@ -525,15 +525,15 @@ public static class SparkAcnEncodings
         TemplateRuntime.lang = Ast.ProgrammingLanguage.Spark;
         if(!object.ReferenceEquals(codec, Ast.Codec.Encode)) return TemplateRuntime.call("spark_acn_int", "ASCII_ConstSize_decode", new List<Tuple<String, Object>>() {
             new Tuple<String,Object>("p", p), 
-            new Tuple<String,Object>("soMF", soMF == null ? (TemplateRuntime.StrHelper)null : TemplateRuntime.StrHelper.NewStrHelper(((FSharpOption<String>)soMF).Value)), 
-            new Tuple<String,Object>("sMFM", sMFM==null?(TemplateRuntime.StrHelper)null:TemplateRuntime.StrHelper.NewStrHelper(sMFM)), 
+            new Tuple<String,Object>("soMF", soMF == null ? null : TemplateRuntime.StrHelper.NewStrHelper(soMF.Value)), 
+            new Tuple<String,Object>("sMFM", sMFM==null?null:TemplateRuntime.StrHelper.NewStrHelper(sMFM)), 
             new Tuple<String,Object>("nUperMin", nUperMin), 
             new Tuple<String,Object>("nUperMax", nUperMax), 
             new Tuple<String,Object>("nSizeInBytes", nSizeInBytes)});
         else return TemplateRuntime.call("spark_acn_int", "ASCII_ConstSize_encode", new List<Tuple<String, Object>>() {
             new Tuple<String,Object>("p", p), 
-            new Tuple<String,Object>("soMF", soMF == null ? (TemplateRuntime.StrHelper)null : TemplateRuntime.StrHelper.NewStrHelper(((FSharpOption<String>)soMF).Value)), 
-            new Tuple<String,Object>("sMFM", sMFM==null?(TemplateRuntime.StrHelper)null:TemplateRuntime.StrHelper.NewStrHelper(sMFM)), 
+            new Tuple<String,Object>("soMF", soMF == null ? null : TemplateRuntime.StrHelper.NewStrHelper(soMF.Value)), 
+            new Tuple<String,Object>("sMFM", sMFM==null?null:TemplateRuntime.StrHelper.NewStrHelper(sMFM)), 
             new Tuple<String,Object>("nUperMin", nUperMin), 
             new Tuple<String,Object>("nUperMax", nUperMax), 
             new Tuple<String,Object>("nSizeInBytes", nSizeInBytes)});
@@ -547,12 +547,12 @@ public static class SparkAcnEncodings
         TemplateRuntime.lang = Ast.ProgrammingLanguage.Spark;
         if(!object.ReferenceEquals(codec, Ast.Codec.Encode)) return TemplateRuntime.call("spark_acn_int", "ASCII_VarSize_LengthEmbedded_decode", new List<Tuple<String, Object>>() {
             new Tuple<String,Object>("p", p), 
-            new Tuple<String,Object>("soMF", soMF == null ? (TemplateRuntime.StrHelper)null : TemplateRuntime.StrHelper.NewStrHelper(((FSharpOption<String>)soMF).Value)), 
-            new Tuple<String,Object>("sMFM", sMFM==null?(TemplateRuntime.StrHelper)null:TemplateRuntime.StrHelper.NewStrHelper(sMFM))});
+            new Tuple<String,Object>("soMF", soMF == null ? null : TemplateRuntime.StrHelper.NewStrHelper(soMF.Value)), 
+            new Tuple<String,Object>("sMFM", sMFM==null?null:TemplateRuntime.StrHelper.NewStrHelper(sMFM))});
         else return TemplateRuntime.call("spark_acn_int", "ASCII_VarSize_LengthEmbedded_encode", new List<Tuple<String, Object>>() {
             new Tuple<String,Object>("p", p), 
-            new Tuple<String,Object>("soMF", soMF == null ? (TemplateRuntime.StrHelper)null : TemplateRuntime.StrHelper.NewStrHelper(((FSharpOption<String>)soMF).Value)), 
-            new Tuple<String,Object>("sMFM", sMFM==null?(TemplateRuntime.StrHelper)null:TemplateRuntime.StrHelper.NewStrHelper(sMFM))});
+            new Tuple<String,Object>("soMF", soMF == null ? null : TemplateRuntime.StrHelper.NewStrHelper(soMF.Value)), 
+            new Tuple<String,Object>("sMFM", sMFM==null?null:TemplateRuntime.StrHelper.NewStrHelper(sMFM))});
     }
     /// <summary>
     /// Mirrors BCD_VarSize_NullTerminated, with the same five entries. The template names are
@@ -564,14 +564,14 @@ public static class SparkAcnEncodings
         TemplateRuntime.lang = Ast.ProgrammingLanguage.Spark;
         if(!object.ReferenceEquals(codec, Ast.Codec.Encode)) return TemplateRuntime.call("spark_acn_int", "ASCII_VarSize_NullTerminated_decode", new List<Tuple<String, Object>>() {
             new Tuple<String,Object>("p", p), 
-            new Tuple<String,Object>("soMF", soMF == null ? (TemplateRuntime.StrHelper)null : TemplateRuntime.StrHelper.NewStrHelper(((FSharpOption<String>)soMF).Value)), 
-            new Tuple<String,Object>("sMFM", sMFM==null?(TemplateRuntime.StrHelper)null:TemplateRuntime.StrHelper.NewStrHelper(sMFM)), 
+            new Tuple<String,Object>("soMF", soMF == null ? null : TemplateRuntime.StrHelper.NewStrHelper(soMF.Value)), 
+            new Tuple<String,Object>("sMFM", sMFM==null?null:TemplateRuntime.StrHelper.NewStrHelper(sMFM)), 
             new Tuple<String,Object>("nUperMin", nUperMin), 
             new Tuple<String,Object>("nUperMax", nUperMax)});
         else return TemplateRuntime.call("spark_acn_int", "ASCII_VarSize_NullTerminated_encode", new List<Tuple<String, Object>>() {
             new Tuple<String,Object>("p", p), 
-            new Tuple<String,Object>("soMF", soMF == null ? (TemplateRuntime.StrHelper)null : TemplateRuntime.StrHelper.NewStrHelper(((FSharpOption<String>)soMF).Value)), 
-            new Tuple<String,Object>("sMFM", sMFM==null?(TemplateRuntime.StrHelper)null:TemplateRuntime.StrHelper.NewStrHelper(sMFM)), 
+            new Tuple<String,Object>("soMF", soMF == null ? null : TemplateRuntime.StrHelper.NewStrHelper(soMF.Value)), 
+            new Tuple<String,Object>("sMFM", sMFM==null?null:TemplateRuntime.StrHelper.NewStrHelper(sMFM)), 
             new Tuple<String,Object>("nUperMin", nUperMin), 
             new Tuple<String,Object>("nUperMax", nUperMax)});
     }
@@ -587,7 +587,7 @@ public static class SparkAcnEncodings
         // evaluated before TemplateRuntime.call runs, and later changes to the source collection
         // do not alter the array already passed.
         return TemplateRuntime.call("spark_acn_int", "Boolean_declare_pattern_array", new List<Tuple<String, Object>>() {
-            new Tuple<String,Object>("sName", sName==null?(TemplateRuntime.StrHelper)null:TemplateRuntime.StrHelper.NewStrHelper(sName)), 
+            new Tuple<String,Object>("sName", sName==null?null:TemplateRuntime.StrHelper.NewStrHelper(sName)), 
             new Tuple<String,Object>("arruBits", Microsoft.FSharp.Collections.SeqModule.ToArray(arruBits))});
     }
     /// <summary>
@@ -601,11 +601,11 @@ public static class SparkAcnEncodings
         if(!object.ReferenceEquals(codec, Ast.Codec.Encode)) return TemplateRuntime.call("spark_acn_int", "Boolean_decode", new List<Tuple<String, Object>>() {
             new Tuple<String,Object>("p", p), 
             new Tuple<String,Object>("bTruePattern", bTruePattern), 
-            new Tuple<String,Object>("sLongName", sLongName==null?(TemplateRuntime.StrHelper)null:TemplateRuntime.StrHelper.NewStrHelper(sLongName))});
+            new Tuple<String,Object>("sLongName", sLongName==null?null:TemplateRuntime.StrHelper.NewStrHelper(sLongName))});
         else return TemplateRuntime.call("spark_acn_int", "Boolean_encode", new List<Tuple<String, Object>>() {
             new Tuple<String,Object>("p", p), 
             new Tuple<String,Object>("bTruePattern", bTruePattern), 
-            new Tuple<String,Object>("sLongName", sLongName==null?(TemplateRuntime.StrHelper)null:TemplateRuntime.StrHelper.NewStrHelper(sLongName))});
+            new Tuple<String,Object>("sLongName", sLongName==null?null:TemplateRuntime.StrHelper.NewStrHelper(sLongName))});
     }
     /// <summary>
     /// Sends only p and sLongName. The name is "Null_pattern_encode" when codec is the
@@ -616,10 +616,10 @@ public static class SparkAcnEncodings
         TemplateRuntime.lang = Ast.ProgrammingLanguage.Spark;
         if(!object.ReferenceEquals(codec, Ast.Codec.Encode)) return TemplateRuntime.call("spark_acn_int", "Null_pattern_decode", new List<Tuple<String, Object>>() {
             new Tuple<String,Object>("p", p), 
-            new Tuple<String,Object>("sLongName", sLongName==null?(TemplateRuntime.StrHelper)null:TemplateRuntime.StrHelper.NewStrHelper(sLongName))});
+            new Tuple<String,Object>("sLongName", sLongName==null?null:TemplateRuntime.StrHelper.NewStrHelper(sLongName))});
         else return TemplateRuntime.call("spark_acn_int", "Null_pattern_encode", new List<Tuple<String, Object>>() {
             new Tuple<String,Object>("p", p), 
-            new Tuple<String,Object>("sLongName", sLongName==null?(TemplateRuntime.StrHelper)null:TemplateRuntime.StrHelper.NewStrHelper(sLongName))});
+            new Tuple<String,Object>("sLongName", sLongName==null?null:TemplateRuntime.StrHelper.NewStrHelper(sLongName))});
     }
     /// <summary>
     /// The only codec-dependent helper without p. Its single entry is sLongName, so the templates
@@ -629,9 +629,9 @@ public static class SparkAcnEncodings
     {
         TemplateRuntime.lang = Ast.ProgrammingLanguage.Spark;
         if(!object.ReferenceEquals(codec, Ast.Codec.Encode)) return TemplateRuntime.call("spark_acn_int", "Null_pattern2_decode", new List<Tuple<String, Object>>() {
-            new Tuple<String,Object>("sLongName", sLongName==null?(TemplateRuntime.StrHelper)null:TemplateRuntime.StrHelper.NewStrHelper(sLongName))});
+            new Tuple<String,Object>("sLongName", sLongName==null?null:TemplateRuntime.StrHelper.NewStrHelper(sLongName))});
         else return TemplateRuntime.call("spark_acn_int", "Null_pattern2_encode", new List<Tuple<String, Object>>() {
-            new Tuple<String,Object>("sLongName", sLongName==null?(TemplateRuntime.StrHelper)null:TemplateRuntime.StrHelper.NewStrHelper(sLongName))});
+            new Tuple<String,Object>("sLongName", sLongName==null?null:TemplateRuntime.StrHelper.NewStrHelper(sLongName))});
     }
     /// <summary>
     /// Sends p, the wrapped sName and nItemIdxOrVal as a BigInteger. The same three entries go to
@@ -643,11 +643,11 @@ public static class SparkAcnEncodings
         TemplateRuntime.lang = Ast.ProgrammingLanguage.Spark;
         if(!object.ReferenceEquals(codec, Ast.Codec.Encode)) return TemplateRuntime.call("spark_acn_int", "Enumerated_item_decode", new List<Tuple<String, Object>>() {
             new Tuple<String,Object>("p", p), 
-            new Tuple<String,Object>("sName", sName==null?(TemplateRuntime.StrHelper)null:TemplateRuntime.StrHelper.NewStrHelper(sName)), 
+            new Tuple<String,Object>("sName", sName==null?null:TemplateRuntime.StrHelper.NewStrHelper(sName)), 
             new Tuple<String,Object>("nItemIdxOrVal", nItemIdxOrVal)});
         else return TemplateRuntime.call("spark_acn_int", "Enumerated_item_encode", new List<Tuple<String, Object>>() {
             new Tuple<String,Object>("p", p), 
-            new Tuple<String,Object>("sName", sName==null?(TemplateRuntime.StrHelper)null:TemplateRuntime.StrHelper.NewStrHelper(sName)), 
+            new Tuple<String,Object>("sName", sName==null?null:TemplateRuntime.StrHelper.NewStrHelper(sName)), 
             new Tuple<String,Object>("nItemIdxOrVal", nItemIdxOrVal)});
     }
     /// <summary>
@@ -660,18 +660,17 @@ public static class SparkAcnEncodings
     {
         TemplateRuntime.lang = Ast.ProgrammingLanguage.Spark;
         // SeqModule.Map is lazy, so no wrapping happens until SeqModule.ToArray walks the mapped
-        // sequence. That walk enumerates arrsItem exactly once, here, before the call. The
-        // FromConverter lambda's cast to String is only a cast and does not convert the value.
+        // sequence. That walk enumerates arrsItem exactly once, here, before the call.
         if(!object.ReferenceEquals(codec, Ast.Codec.Encode)) return TemplateRuntime.call("spark_acn_int", "EnumeratedEncIdx_decode", new List<Tuple<String, Object>>() {
             new Tuple<String,Object>("p", p), 
-            new Tuple<String,Object>("sTasName", sTasName==null?(TemplateRuntime.StrHelper)null:TemplateRuntime.StrHelper.NewStrHelper(sTasName)), 
-            new Tuple<String,Object>("arrsItem", Microsoft.FSharp.Collections.SeqModule.ToArray(Microsoft.FSharp.Collections.SeqModule.Map(FSharpFunc<String, Object>.FromConverter(x => x == null ? (TemplateRuntime.StrHelper)null : TemplateRuntime.StrHelper.NewStrHelper((String)x)), arrsItem))), 
-            new Tuple<String,Object>("sActualCodecFunc", sActualCodecFunc==null?(TemplateRuntime.StrHelper)null:TemplateRuntime.StrHelper.NewStrHelper(sActualCodecFunc))});
+            new Tuple<String,Object>("sTasName", sTasName==null?null:TemplateRuntime.StrHelper.NewStrHelper(sTasName)), 
+            new Tuple<String,Object>("arrsItem", Microsoft.FSharp.Collections.SeqModule.ToArray(Microsoft.FSharp.Collections.SeqModule.Map(FSharpFunc<String, Object>.FromConverter(x => x == null ? null : TemplateRuntime.StrHelper.NewStrHelper(x)), arrsItem))), 
+            new Tuple<String,Object>("sActualCodecFunc", sActualCodecFunc==null?null:TemplateRuntime.StrHelper.NewStrHelper(sActualCodecFunc))});
         else return TemplateRuntime.call("spark_acn_int", "EnumeratedEncIdx_encode", new List<Tuple<String, Object>>() {
             new Tuple<String,Object>("p", p), 
-            new Tuple<String,Object>("sTasName", sTasName==null?(TemplateRuntime.StrHelper)null:TemplateRuntime.StrHelper.NewStrHelper(sTasName)), 
-            new Tuple<String,Object>("arrsItem", Microsoft.FSharp.Collections.SeqModule.ToArray(Microsoft.FSharp.Collections.SeqModule.Map(FSharpFunc<String, Object>.FromConverter(x => x == null ? (TemplateRuntime.StrHelper)null : TemplateRuntime.StrHelper.NewStrHelper((String)x)), arrsItem))), 
-            new Tuple<String,Object>("sActualCodecFunc", sActualCodecFunc==null?(TemplateRuntime.StrHelper)null:TemplateRuntime.StrHelper.NewStrHelper(sActualCodecFunc))});
+            new Tuple<String,Object>("sTasName", sTasName==null?null:TemplateRuntime.StrHelper.NewStrHelper(sTasName)), 
+            new Tuple<String,Object>("arrsItem", Microsoft.FSharp.Collections.SeqModule.ToArray(Microsoft.FSharp.Collections.SeqModule.Map(FSharpFunc<String, Object>.FromConverter(x => x == null ? null : TemplateRuntime.StrHelper.NewStrHelper(x)), arrsItem))), 
+            new Tuple<String,Object>("sActualCodecFunc", sActualCodecFunc==null?null:TemplateRuntime.StrHelper.NewStrHelper(sActualCodecFunc))});
     }
     /// <summary>
     /// Builds exactly the argument list of EnumeratedEncIdx, including the per-element wrapping of
@@ -686,14 +685,14 @@ public static class SparkAcnEncodings
         // branch selected by the codec test enumerates arrsItem.
         if(!object.ReferenceEquals(codec, Ast.Codec.Encode)) return TemplateRuntime.call("spark_acn_int", "EnumeratedEncValues_decode", new List<Tuple<String, Object>>() {
             new Tuple<String,Object>("p", p), 
-            new Tuple<String,Object>("sTasName", sTasName==null?(TemplateRuntime.StrHelper)null:TemplateRuntime.StrHelper.NewStrHelper(sTasName)), 
-            new Tuple<String,Object>("arrsItem", Microsoft.FSharp.Collections.SeqModule.ToArray(Microsoft.FSharp.Collections.SeqModule.Map(FSharpFunc<String, Object>.FromConverter(x => x == null ? (TemplateRuntime.StrHelper)null : TemplateRuntime.StrHelper.NewStrHelper((String)x)), arrsItem))), 
-            new Tuple<String,Object>("sActualCodecFunc", sActualCodecFunc==null?(TemplateRuntime.StrHelper)null:TemplateRuntime.StrHelper.NewStrHelper(sActualCodecFunc))});
+            new Tuple<String,Object>("sTasName", sTasName==null?null:TemplateRuntime.StrHelper.NewStrHelper(sTasName)), 
+            new Tuple<String,Object>("arrsItem", Microsoft.FSharp.Collections.SeqModule.ToArray(Microsoft.FSharp.Collections.SeqModule.Map(FSharpFunc<String, Object>.FromConverter(x => x == null ? null : TemplateRuntime.StrHelper.NewStrHelper(x)), arrsItem))), 
+            new Tuple<String,Object>("sActualCodecFunc", sActualCodecFunc==null?null:TemplateRuntime.StrHelper.NewStrHelper(sActualCodecFunc))});
         else return TemplateRuntime.call("spark_acn_int", "EnumeratedEncValues_encode", new List<Tuple<String, Object>>() {
             new Tuple<String,Object>("p", p), 
-            new Tuple<String,Object>("sTasName", sTasName==null?(TemplateRuntime.StrHelper)null:TemplateRuntime.StrHelper.NewStrHelper(sTasName)), 
-            new Tuple<String,Object>("arrsItem", Microsoft.FSharp.Collections.SeqModule.ToArray(Microsoft.FSharp.Collections.SeqModule.Map(FSharpFunc<String, Object>.FromConverter(x => x == null ? (TemplateRuntime.StrHelper)null : TemplateRuntime.StrHelper.NewStrHelper((String)x)), arrsItem))), 
-            new Tuple<String,Object>("sActualCodecFunc", sActualCodecFunc==null?(TemplateRuntime.StrHelper)null:TemplateRuntime.StrHelper.NewStrHelper(sActualCodecFunc))});
+            new Tuple<String,Object>("sTasName", sTasName==null?null:TemplateRuntime.StrHelper.NewStrHelper(sTasName)), 
+            new Tuple<String,Object>("arrsItem", Microsoft.FSharp.Collections.SeqModule.ToArray(Microsoft.FSharp.Collections.SeqModule.Map(FSharpFunc<String, Object>.FromConverter(x => x == null ? null : TemplateRuntime.StrHelper.NewStrHelper(x)), arrsItem))), 
+            new Tuple<String,Object>("sActualCodecFunc", sActualCodecFunc==null?null:TemplateRuntime.StrHelper.NewStrHelper(sActualCodecFunc))});
     }
     /// <summary>
     /// Sends p, nAsn1Max as an exact BigInteger and sNull wrapped as a StrHelper. Because sNull is
@@ -707,11 +706,11 @@ public static class SparkAcnEncodings
         if(!object.ReferenceEquals(codec, Ast.Codec.Encode)) return TemplateRuntime.call("spark_acn_int", "Acn_String_Ascii_Null_Teminated_decode", new List<Tuple<String, Object>>() {
             new Tuple<String,Object>("p", p), 
             new Tuple<String,Object>("nAsn1Max", nAsn1Max), 
-            new Tuple<String,Object>("sNull", sNull==null?(TemplateRuntime.StrHelper)null:TemplateRuntime.StrHelper.NewStrHelper(sNull))});
+            new Tuple<String,Object>("sNull", sNull==null?null:TemplateRuntime.StrHelper.NewStrHelper(sNull))});
         else return TemplateRuntime.call("spark_acn_int", "Acn_String_Ascii_Null_Teminated_encode", new List<Tuple<String, Object>>() {
             new Tuple<String,Object>("p", p), 
             new Tuple<String,Object>("nAsn1Max", nAsn1Max), 
-            new Tuple<String,Object>("sNull", sNull==null?(TemplateRuntime.StrHelper)null:TemplateRuntime.StrHelper.NewStrHelper(sNull))});
+            new Tuple<String,Object>("sNull", sNull==null?null:TemplateRuntime.StrHelper.NewStrHelper(sNull))});
     }
     /// <summary>
     /// Shares the first two entries with Acn_String_Ascii_Null_Teminated, but its third entry is
@@ -724,11 +723,11 @@ public static class SparkAcnEncodings
         if(!object.ReferenceEquals(codec, Ast.Codec.Encode)) return TemplateRuntime.call("spark_acn_int", "Acn_String_Ascii_External_Field_Determinant_decode", new List<Tuple<String, Object>>() {
             new Tuple<String,Object>("p", p), 
             new Tuple<String,Object>("nAsn1Max", nAsn1Max), 
-            new Tuple<String,Object>("sExtFld", sExtFld==null?(TemplateRuntime.StrHelper)null:TemplateRuntime.StrHelper.NewStrHelper(sExtFld))});
+            new Tuple<String,Object>("sExtFld", sExtFld==null?null:TemplateRuntime.StrHelper.NewStrHelper(sExtFld))});
         else return TemplateRuntime.call("spark_acn_int", "Acn_String_Ascii_External_Field_Determinant_encode", new List<Tuple<String, Object>>() {
             new Tuple<String,Object>("p", p), 
             new Tuple<String,Object>("nAsn1Max", nAsn1Max), 
-            new Tuple<String,Object>("sExtFld", sExtFld==null?(TemplateRuntime.StrHelper)null:TemplateRuntime.StrHelper.NewStrHelper(sExtFld))});
+            new Tuple<String,Object>("sExtFld", sExtFld==null?null:TemplateRuntime.StrHelper.NewStrHelper(sExtFld))});
     }
     /// <summary>
     /// Passes p, the wrapped sTasName and nCharSize as a BigInteger. No length bound is sent, so
@@ -740,11 +739,11 @@ public static class SparkAcnEncodings
         TemplateRuntime.lang = Ast.ProgrammingLanguage.Spark;
         if(!object.ReferenceEquals(codec, Ast.Codec.Encode)) return TemplateRuntime.call("spark_acn_int", "Acn_String_CharIndex_FixSize_decode", new List<Tuple<String, Object>>() {
             new Tuple<String,Object>("p", p), 
-            new Tuple<String,Object>("sTasName", sTasName==null?(TemplateRuntime.StrHelper)null:TemplateRuntime.StrHelper.NewStrHelper(sTasName)), 
+            new Tuple<String,Object>("sTasName", sTasName==null?null:TemplateRuntime.StrHelper.NewStrHelper(sTasName)), 
             new Tuple<String,Object>("nCharSize", nCharSize)});
         else return TemplateRuntime.call("spark_acn_int", "Acn_String_CharIndex_FixSize_encode", new List<Tuple<String, Object>>() {
             new Tuple<String,Object>("p", p), 
-            new Tuple<String,Object>("sTasName", sTasName==null?(TemplateRuntime.StrHelper)null:TemplateRuntime.StrHelper.NewStrHelper(sTasName)), 
+            new Tuple<String,Object>("sTasName", sTasName==null?null:TemplateRuntime.StrHelper.NewStrHelper(sTasName)), 
             new Tuple<String,Object>("nCharSize", nCharSize)});
     }
     /// <summary>
@@ -757,14 +756,14 @@ public static class SparkAcnEncodings
         TemplateRuntime.lang = Ast.ProgrammingLanguage.Spark;
         if(!object.ReferenceEquals(codec, Ast.Codec.Encode)) return TemplateRuntime.call("spark_acn_int", "Acn_String_CharIndex_External_Field_Determinant_decode", new List<Tuple<String, Object>>() {
             new Tuple<String,Object>("p", p), 
-            new Tuple<String,Object>("sTasName", sTasName==null?(TemplateRuntime.StrHelper)null:TemplateRuntime.StrHelper.NewStrHelper(sTasName)), 
+            new Tuple<String,Object>("sTasName", sTasName==null?null:TemplateRuntime.StrHelper.NewStrHelper(sTasName)), 
             new Tuple<String,Object>("nCharSize", nCharSize), 
-            new Tuple<String,Object>("sExtFld", sExtFld==null?(TemplateRuntime.StrHelper)null:TemplateRuntime.StrHelper.NewStrHelper(sExtFld))});
+            new Tuple<String,Object>("sExtFld", sExtFld==null?null:TemplateRuntime.StrHelper.NewStrHelper(sExtFld))});
         else return TemplateRuntime.call("spark_acn_int", "Acn_String_CharIndex_External_Field_Determinant_encode", new List<Tuple<String, Object>>() {
             new Tuple<String,Object>("p", p), 
-            new Tuple<String,Object>("sTasName", sTasName==null?(TemplateRuntime.StrHelper)null:TemplateRuntime.StrHelper.NewStrHelper(sTasName)), 
+            new Tuple<String,Object>("sTasName", sTasName==null?null:TemplateRuntime.StrHelper.NewStrHelper(sTasName)), 
             new Tuple<String,Object>("nCharSize", nCharSize), 
-            new Tuple<String,Object>("sExtFld", sExtFld==null?(TemplateRuntime.StrHelper)null:TemplateRuntime.StrHelper.NewStrHelper(sExtFld))});
+            new Tuple<String,Object>("sExtFld", sExtFld==null?null:TemplateRuntime.StrHelper.NewStrHelper(sExtFld))});
     }
     /// <summary>
     /// Sends the largest list in the file, six entries. nAsn1Max comes before nAsn1Min in both the
@@ -779,14 +778,14 @@ public static class SparkAcnEncodings
         // otherwise identical, including the order of nAsn1Max before nAsn1Min.
         if(!object.ReferenceEquals(codec, Ast.Codec.Encode)) return TemplateRuntime.call("spark_acn_int", "Acn_String_CharIndex_Internal_Field_Determinant_decode", new List<Tuple<String, Object>>() {
             new Tuple<String,Object>("p", p), 
-            new Tuple<String,Object>("sTasName", sTasName==null?(TemplateRuntime.StrHelper)null:TemplateRuntime.StrHelper.NewStrHelper(sTasName)), 
+            new Tuple<String,Object>("sTasName", sTasName==null?null:TemplateRuntime.StrHelper.NewStrHelper(sTasName)), 
             new Tuple<String,Object>("nCharSize", nCharSize), 
             new Tuple<String,Object>("nAsn1Max", nAsn1Max), 
             new Tuple<String,Object>("nAsn1Min", nAsn1Min), 
             new Tuple<String,Object>("nInternalLengthDeterminantSizeInBits", nInternalLengthDeterminantSizeInBits)});
         else return TemplateRuntime.call("spark_acn_int", "Acn_String_CharIndex_Internal_Field_Determinant_encode", new List<Tuple<String, Object>>() {
             new Tuple<String,Object>("p", p), 
-            new Tuple<String,Object>("sTasName", sTasName==null?(TemplateRuntime.StrHelper)null:TemplateRuntime.StrHelper.NewStrHelper(sTasName)), 
+            new Tuple<String,Object>("sTasName", sTasName==null?null:TemplateRuntime.StrHelper.NewStrHelper(sTasName)), 
             new Tuple<String,Object>("nCharSize", nCharSize), 
             new Tuple<String,Object>("nAsn1Max", nAsn1Max), 
             new Tuple<String,Object>("nAsn1Min", nAsn1Min), 

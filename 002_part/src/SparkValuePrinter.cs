@@ -1,4 +1,3 @@
-using SparkRuntime = TemplateRuntime;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -6,7 +5,7 @@ using System.Numerics;
 using Ast;
 
 /// <summary>
-/// Each method sets the shared SparkRuntime.lang before calling, so whichever printer ran last
+/// Each method sets the shared TemplateRuntime.lang before calling, so whichever printer ran last
 /// decides the language for any later call that does not set it; keep the assignment ahead of the
 /// call in every method.
 /// </summary>
@@ -19,7 +18,7 @@ public static class SparkValuePrinter {
     private static object ToStrHelper(this string s) {
         if (s == null)
             return null;
-        return SparkRuntime.StrHelper.NewStrHelper(s);
+        return TemplateRuntime.StrHelper.NewStrHelper(s);
     }
 
     /// <summary>
@@ -27,37 +26,37 @@ public static class SparkValuePrinter {
     /// in Select before the template is reached, while an empty one passes an empty array.
     /// </summary>
     public static string PrintStringValue(string sValue, IEnumerable<string> arrsNullChars) {
-        SparkRuntime.lang = ProgrammingLanguage.Spark;
+        TemplateRuntime.lang = ProgrammingLanguage.Spark;
         // Argument names must match the parameter names of the spark_variables template exactly,
         // since binding is by name; renaming either side breaks the call.
-        return SparkRuntime.call<object>("spark_variables", "PrintStringValue", new[] {
+        return TemplateRuntime.call<object>("spark_variables", "PrintStringValue", new[] {
                 Tuple.Create("sValue", sValue.ToStrHelper()),
                 Tuple.Create("arrsNullChars", (object)arrsNullChars.Select(s => s.ToStrHelper()).ToArray()) });
     }
     public static string PrintStringValueChar(string sValue) {
-        SparkRuntime.lang = ProgrammingLanguage.Spark;
-        return SparkRuntime.call<object>("spark_variables", "PrintStringValueChar", new[] {
+        TemplateRuntime.lang = ProgrammingLanguage.Spark;
+        return TemplateRuntime.call<object>("spark_variables", "PrintStringValueChar", new[] {
                 Tuple.Create("sValue", sValue.ToStrHelper()) });
     }
     public static string PrintRefValue1(string sValue) {
-        SparkRuntime.lang = ProgrammingLanguage.Spark;
-        return SparkRuntime.call<object>("spark_variables", "PrintRefValue1", new[] {
+        TemplateRuntime.lang = ProgrammingLanguage.Spark;
+        return TemplateRuntime.call<object>("spark_variables", "PrintRefValue1", new[] {
                 Tuple.Create("sValue", sValue.ToStrHelper()) });
     }
     public static string PrintRefValue2(string sModName, string sValue) {
-        SparkRuntime.lang = ProgrammingLanguage.Spark;
-        return SparkRuntime.call<object>("spark_variables", "PrintRefValue2", new[] {
+        TemplateRuntime.lang = ProgrammingLanguage.Spark;
+        return TemplateRuntime.call<object>("spark_variables", "PrintRefValue2", new[] {
                 Tuple.Create("sModName", sModName.ToStrHelper()),
                 Tuple.Create("sValue", sValue.ToStrHelper()) });
     }
     public static string PrintEnumValue(string sValue) {
-        SparkRuntime.lang = ProgrammingLanguage.Spark;
-        return SparkRuntime.call<object>("spark_variables", "PrintEnumValue", new[] {
+        TemplateRuntime.lang = ProgrammingLanguage.Spark;
+        return TemplateRuntime.call<object>("spark_variables", "PrintEnumValue", new[] {
                 Tuple.Create("sValue", sValue.ToStrHelper()) });
     }
     public static string PrintRefValue_lengthOf(string sValue) {
-        SparkRuntime.lang = ProgrammingLanguage.Spark;
-        return SparkRuntime.call<object>("spark_variables", "PrintRefValue_lengthOf", new[] {
+        TemplateRuntime.lang = ProgrammingLanguage.Spark;
+        return TemplateRuntime.call<object>("spark_variables", "PrintRefValue_lengthOf", new[] {
                 Tuple.Create("sValue", sValue.ToStrHelper()) });
     }
     /// <summary>
@@ -65,8 +64,8 @@ public static class SparkValuePrinter {
     /// checks that nCount equals the number of bytes.
     /// </summary>
     public static string PrintOctetStringValue(string sTasName, bool bIsFixedSize, IEnumerable<byte> arruBytes, BigInteger nCount) {
-        SparkRuntime.lang = ProgrammingLanguage.Spark;
-        return SparkRuntime.call<object>("spark_variables", "PrintOctetStringValue", new[] {
+        TemplateRuntime.lang = ProgrammingLanguage.Spark;
+        return TemplateRuntime.call<object>("spark_variables", "PrintOctetStringValue", new[] {
                 Tuple.Create("sTasName", sTasName.ToStrHelper()),
                 Tuple.Create("bIsFixedSize", (object)bIsFixedSize),
                 Tuple.Create("arruBytes", (object)arruBytes.ToArray()),
@@ -76,22 +75,22 @@ public static class SparkValuePrinter {
     /// Each bit is a string, not a bool, and is wrapped like any other string argument.
     /// </summary>
     public static string PrintBitStringValue(string sTasName, bool bIsFixedSize, IEnumerable<string> arrsBits, BigInteger nCount) {
-        SparkRuntime.lang = ProgrammingLanguage.Spark;
-        return SparkRuntime.call<object>("spark_variables", "PrintBitStringValue", new[] {
+        TemplateRuntime.lang = ProgrammingLanguage.Spark;
+        return TemplateRuntime.call<object>("spark_variables", "PrintBitStringValue", new[] {
                 Tuple.Create("sTasName", sTasName.ToStrHelper()),
                 Tuple.Create("bIsFixedSize", (object)bIsFixedSize),
                 Tuple.Create("arrsBits", (object)arrsBits.Select(s => s.ToStrHelper()).ToArray()),
                 Tuple.Create("nCount", (object)nCount) });
     }
     public static string PrintSequenceValueChild(string sName, string sInnerValue) {
-        SparkRuntime.lang = ProgrammingLanguage.Spark;
-        return SparkRuntime.call<object>("spark_variables", "PrintSequenceValueChild", new[] {
+        TemplateRuntime.lang = ProgrammingLanguage.Spark;
+        return TemplateRuntime.call<object>("spark_variables", "PrintSequenceValueChild", new[] {
                 Tuple.Create("sName", sName.ToStrHelper()),
                 Tuple.Create("sInnerValue", sInnerValue.ToStrHelper()) });
     }
     public static string PrintSequenceValue_child_exists(string sName, string sExistsBit) {
-        SparkRuntime.lang = ProgrammingLanguage.Spark;
-        return SparkRuntime.call<object>("spark_variables", "PrintSequenceValue_child_exists", new[] {
+        TemplateRuntime.lang = ProgrammingLanguage.Spark;
+        return TemplateRuntime.call<object>("spark_variables", "PrintSequenceValue_child_exists", new[] {
                 Tuple.Create("sName", sName.ToStrHelper()),
                 Tuple.Create("sExistsBit", sExistsBit.ToStrHelper()) });
     }
@@ -100,14 +99,14 @@ public static class SparkValuePrinter {
     /// out of the list.
     /// </summary>
     public static string PrintSequenceValue_Exists(string sTasName, IEnumerable<string> arrsOptionalPresentFields) {
-        SparkRuntime.lang = ProgrammingLanguage.Spark;
-        return SparkRuntime.call<object>("spark_variables", "PrintSequenceValue_Exists", new[] {
+        TemplateRuntime.lang = ProgrammingLanguage.Spark;
+        return TemplateRuntime.call<object>("spark_variables", "PrintSequenceValue_Exists", new[] {
                 Tuple.Create("sTasName", sTasName.ToStrHelper()),
                 Tuple.Create("arrsOptionalPresentFields", (object)arrsOptionalPresentFields.Select(s => s.ToStrHelper()).ToArray()) });
     }
     public static string PrintSequenceValue(string sTasName, IEnumerable<string> arrsChildren) {
-        SparkRuntime.lang = ProgrammingLanguage.Spark;
-        return SparkRuntime.call<object>("spark_variables", "PrintSequenceValue", new[] {
+        TemplateRuntime.lang = ProgrammingLanguage.Spark;
+        return TemplateRuntime.call<object>("spark_variables", "PrintSequenceValue", new[] {
                 Tuple.Create("sTasName", sTasName.ToStrHelper()),
                 Tuple.Create("arrsChildren", (object)arrsChildren.Select(s => s.ToStrHelper()).ToArray()) });
     }
@@ -115,16 +114,16 @@ public static class SparkValuePrinter {
     /// sChildNamePresent is passed separately from sChildName, so the caller supplies both names.
     /// </summary>
     public static string PrintChoiceValue(string sTasName, string sChildName, string sChildVal, string sChildNamePresent) {
-        SparkRuntime.lang = ProgrammingLanguage.Spark;
-        return SparkRuntime.call<object>("spark_variables", "PrintChoiceValue", new[] {
+        TemplateRuntime.lang = ProgrammingLanguage.Spark;
+        return TemplateRuntime.call<object>("spark_variables", "PrintChoiceValue", new[] {
                 Tuple.Create("sTasName", sTasName.ToStrHelper()),
                 Tuple.Create("sChildName", sChildName.ToStrHelper()),
                 Tuple.Create("sChildVal", sChildVal.ToStrHelper()),
                 Tuple.Create("sChildNamePresent", sChildNamePresent.ToStrHelper()) });
     }
     public static string PrintChoiceValue_setters(string sTasName, string sChildName, string sChildVal) {
-        SparkRuntime.lang = ProgrammingLanguage.Spark;
-        return SparkRuntime.call<object>("spark_variables", "PrintChoiceValue_setters", new[] {
+        TemplateRuntime.lang = ProgrammingLanguage.Spark;
+        return TemplateRuntime.call<object>("spark_variables", "PrintChoiceValue_setters", new[] {
                 Tuple.Create("sTasName", sTasName.ToStrHelper()),
                 Tuple.Create("sChildName", sChildName.ToStrHelper()),
                 Tuple.Create("sChildVal", sChildVal.ToStrHelper()) });
@@ -134,8 +133,8 @@ public static class SparkValuePrinter {
     /// then reaches the template as null.
     /// </summary>
     public static string PrintSequenceOfValue(string sTasName, bool bIsFixedSize, BigInteger nLength, IEnumerable<string> arrsInnerValues, string sDefValue) {
-        SparkRuntime.lang = ProgrammingLanguage.Spark;
-        return SparkRuntime.call<object>("spark_variables", "PrintSequenceOfValue", new[] {
+        TemplateRuntime.lang = ProgrammingLanguage.Spark;
+        return TemplateRuntime.call<object>("spark_variables", "PrintSequenceOfValue", new[] {
                 Tuple.Create("sTasName", sTasName.ToStrHelper()),
                 Tuple.Create("bIsFixedSize", (object)bIsFixedSize),
                 Tuple.Create("nLength", (object)nLength),

@@ -1,4 +1,3 @@
-using SparkRuntime = TemplateRuntime;
 #pragma warning disable 1591
 #pragma warning disable 0105
 using System;
@@ -7,68 +6,68 @@ using Microsoft.FSharp.Core;
 
 public static class icd_uper
 {
-    private static object Str(string s) => (string.Equals(s, (string)null)) ? null : SparkRuntime.StrHelper.NewStrHelper(s);
+    private static object Str(string s) => s == null ? null : TemplateRuntime.StrHelper.NewStrHelper(s);
     private static object[] StrArray(System.Collections.Generic.IEnumerable<string> items) => SeqModule.ToArray(SeqModule.Map(FSharpFunc<string, object>.FromConverter(Str), items));
     private static Tuple<string, object> Arg(string name, object value) => new Tuple<string, object>(name, value);
-    private static string Call(string fileName, string templateName, params Tuple<string, object>[] args) => SparkRuntime.call<object>(fileName, templateName, ListModule.OfArray(args));
+    private static string Call(string fileName, string templateName, params Tuple<string, object>[] args) => TemplateRuntime.call<object>(fileName, templateName, ListModule.OfArray(args));
 
     public static string BlueTas(string fileName, string sBlueTasC, string sTasName)
     {
-        SparkRuntime.lang = Ast.ProgrammingLanguage.Html;
+        TemplateRuntime.lang = Ast.ProgrammingLanguage.Html;
         return Call(fileName, "BlueTas", Arg("sBlueTasC", Str(sBlueTasC)), Arg("sTasName", Str(sTasName)));
     }
 
     public static string Asn1Token(string fileName, string sKeyword)
     {
-        SparkRuntime.lang = Ast.ProgrammingLanguage.Html;
+        TemplateRuntime.lang = Ast.ProgrammingLanguage.Html;
         return Call(fileName, "Asn1Token", Arg("sKeyword", Str(sKeyword)));
     }
 
     public static string StringLiteral(string fileName, string sStringLiteral)
     {
-        SparkRuntime.lang = Ast.ProgrammingLanguage.Html;
+        TemplateRuntime.lang = Ast.ProgrammingLanguage.Html;
         return Call(fileName, "StringLiteral", Arg("sStringLiteral", Str(sStringLiteral)));
     }
 
     public static string TasName(string fileName, string sTasName, string sTasNameC)
     {
-        SparkRuntime.lang = Ast.ProgrammingLanguage.Html;
+        TemplateRuntime.lang = Ast.ProgrammingLanguage.Html;
         return Call(fileName, "TasName", Arg("sTasName", Str(sTasName)), Arg("sTasNameC", Str(sTasNameC)));
     }
 
     public static string TasName2(string fileName, string sTasName, string sTasNameC)
     {
-        SparkRuntime.lang = Ast.ProgrammingLanguage.Html;
+        TemplateRuntime.lang = Ast.ProgrammingLanguage.Html;
         return Call(fileName, "TasName2", Arg("sTasName", Str(sTasName)), Arg("sTasNameC", Str(sTasNameC)));
     }
 
     public static string Comment(string fileName, string sComment)
     {
-        SparkRuntime.lang = Ast.ProgrammingLanguage.Html;
+        TemplateRuntime.lang = Ast.ProgrammingLanguage.Html;
         return Call(fileName, "Comment", Arg("sComment", Str(sComment)));
     }
 
     public static string EmitEnumItem(string fileName, string sName, System.Numerics.BigInteger nValue)
     {
-        SparkRuntime.lang = Ast.ProgrammingLanguage.Html;
+        TemplateRuntime.lang = Ast.ProgrammingLanguage.Html;
         return Call(fileName, "EmitEnumItem", Arg("sName", Str(sName)), Arg("nValue", nValue));
     }
 
     public static string EmitEnumItemWithComment(string fileName, string sName, System.Numerics.BigInteger nValue, string sComment)
     {
-        SparkRuntime.lang = Ast.ProgrammingLanguage.Html;
+        TemplateRuntime.lang = Ast.ProgrammingLanguage.Html;
         return Call(fileName, "EmitEnumItemWithComment", Arg("sName", Str(sName)), Arg("nValue", nValue), Arg("sComment", Str(sComment)));
     }
 
     public static string EmitEnumInternalContents(string fileName, System.Collections.Generic.IEnumerable<string> arrsItems)
     {
-        SparkRuntime.lang = Ast.ProgrammingLanguage.Html;
+        TemplateRuntime.lang = Ast.ProgrammingLanguage.Html;
         return Call(fileName, "EmitEnumInternalContents", Arg("arrsItems", StrArray(arrsItems)));
     }
 
     public static string EmitPrimitiveType(string fileName, string sColor, string sTasName, string sTasNameC, string sAsnKindName, string sMinBytes, string sMaxBytes, string sMaxBitsExplained, string sCommentLine, string sAsn1Constraints, string sMinBits, string sMaxBits, System.Collections.Generic.IEnumerable<string> arrsComments)
     {
-        SparkRuntime.lang = Ast.ProgrammingLanguage.Html;
+        TemplateRuntime.lang = Ast.ProgrammingLanguage.Html;
         return Call(fileName, "EmitPrimitiveType",
             Arg("sColor", Str(sColor)),
             Arg("sTasName", Str(sTasName)),
@@ -86,7 +85,7 @@ public static class icd_uper
 
     public static string EmitSequence(string fileName, string sColor, string sTasName, string sTasNameC, string sMinBytes, string sMaxBytes, string sMaxBitsExplained, string sCommentLine, System.Collections.Generic.IEnumerable<string> arrsChildren, System.Collections.Generic.IEnumerable<string> arrsComments)
     {
-        SparkRuntime.lang = Ast.ProgrammingLanguage.Html;
+        TemplateRuntime.lang = Ast.ProgrammingLanguage.Html;
         return Call(fileName, "EmitSequence",
             Arg("sColor", Str(sColor)),
             Arg("sTasName", Str(sTasName)),
@@ -101,13 +100,13 @@ public static class icd_uper
 
     public static string EmmitSeqChild_RefType(string fileName, string sRefName, string sRefNameC)
     {
-        SparkRuntime.lang = Ast.ProgrammingLanguage.Html;
+        TemplateRuntime.lang = Ast.ProgrammingLanguage.Html;
         return Call(fileName, "EmmitSeqChild_RefType", Arg("sRefName", Str(sRefName)), Arg("sRefNameC", Str(sRefNameC)));
     }
 
     public static string EmmitSequenceChild(string fileName, string sCssClass, System.Numerics.BigInteger nIndex, string sName, string sComment, string sOptionality, string sType, string sConstraint, string sMin, string sMax)
     {
-        SparkRuntime.lang = Ast.ProgrammingLanguage.Html;
+        TemplateRuntime.lang = Ast.ProgrammingLanguage.Html;
         return Call(fileName, "EmmitSequenceChild",
             Arg("sCssClass", Str(sCssClass)),
             Arg("nIndex", nIndex),
@@ -122,19 +121,19 @@ public static class icd_uper
 
     public static string EmmitSequencePreambleSingleComment(string fileName, System.Numerics.BigInteger nIndex, string sOptChildName)
     {
-        SparkRuntime.lang = Ast.ProgrammingLanguage.Html;
+        TemplateRuntime.lang = Ast.ProgrammingLanguage.Html;
         return Call(fileName, "EmmitSequencePreambleSingleComment", Arg("nIndex", nIndex), Arg("sOptChildName", Str(sOptChildName)));
     }
 
     public static string EmmitSequencePreambleComment(string fileName, System.Collections.Generic.IEnumerable<string> arrsOptChildren)
     {
-        SparkRuntime.lang = Ast.ProgrammingLanguage.Html;
+        TemplateRuntime.lang = Ast.ProgrammingLanguage.Html;
         return Call(fileName, "EmmitSequencePreambleComment", Arg("arrsOptChildren", StrArray(arrsOptChildren)));
     }
 
     public static string EmitChoice(string fileName, string sColor, string sTasName, string sTasNameC, string sMinBytes, string sMaxBytes, string sMaxBitsExplained, string sCommentLine, System.Collections.Generic.IEnumerable<string> arrsChildren, System.Collections.Generic.IEnumerable<string> arrsComments)
     {
-        SparkRuntime.lang = Ast.ProgrammingLanguage.Html;
+        TemplateRuntime.lang = Ast.ProgrammingLanguage.Html;
         return Call(fileName, "EmitChoice",
             Arg("sColor", Str(sColor)),
             Arg("sTasName", Str(sTasName)),
@@ -149,7 +148,7 @@ public static class icd_uper
 
     public static string EmmitChoiceChild(string fileName, string sCssClass, System.Numerics.BigInteger nIndex, string sName, string sComment, string sType, string sConstraint, string sMin, string sMax)
     {
-        SparkRuntime.lang = Ast.ProgrammingLanguage.Html;
+        TemplateRuntime.lang = Ast.ProgrammingLanguage.Html;
         return Call(fileName, "EmmitChoiceChild",
             Arg("sCssClass", Str(sCssClass)),
             Arg("nIndex", nIndex),
@@ -163,19 +162,19 @@ public static class icd_uper
 
     public static string EmmitChoiceIndexSingleComment(string fileName, System.Numerics.BigInteger nIndex, string sChildName)
     {
-        SparkRuntime.lang = Ast.ProgrammingLanguage.Html;
+        TemplateRuntime.lang = Ast.ProgrammingLanguage.Html;
         return Call(fileName, "EmmitChoiceIndexSingleComment", Arg("nIndex", nIndex), Arg("sChildName", Str(sChildName)));
     }
 
     public static string EmmitChoiceIndexComment(string fileName, System.Collections.Generic.IEnumerable<string> arrsOptChildren)
     {
-        SparkRuntime.lang = Ast.ProgrammingLanguage.Html;
+        TemplateRuntime.lang = Ast.ProgrammingLanguage.Html;
         return Call(fileName, "EmmitChoiceIndexComment", Arg("arrsOptChildren", StrArray(arrsOptChildren)));
     }
 
     public static string EmitSizeable(string fileName, string sColor, string sTasName, string sTasNameC, string sKind, string sMinBytes, string sMaxBytes, string sMaxBitsExplained, string sCommentLine, System.Collections.Generic.IEnumerable<string> arrsRows, System.Collections.Generic.IEnumerable<string> arrsComments)
     {
-        SparkRuntime.lang = Ast.ProgrammingLanguage.Html;
+        TemplateRuntime.lang = Ast.ProgrammingLanguage.Html;
         return Call(fileName, "EmitSizeable",
             Arg("sColor", Str(sColor)),
             Arg("sTasName", Str(sTasName)),
@@ -191,31 +190,31 @@ public static class icd_uper
 
     public static string EmmitTass(string fileName, string sTypeContent)
     {
-        SparkRuntime.lang = Ast.ProgrammingLanguage.Html;
+        TemplateRuntime.lang = Ast.ProgrammingLanguage.Html;
         return Call(fileName, "EmmitTass", Arg("sTypeContent", Str(sTypeContent)));
     }
 
     public static string EmmitModule(string fileName, string sModName, System.Collections.Generic.IEnumerable<string> arrsComments, System.Collections.Generic.IEnumerable<string> arrsTases)
     {
-        SparkRuntime.lang = Ast.ProgrammingLanguage.Html;
+        TemplateRuntime.lang = Ast.ProgrammingLanguage.Html;
         return Call(fileName, "EmmitModule", Arg("sModName", Str(sModName)), Arg("arrsComments", StrArray(arrsComments)), Arg("arrsTases", StrArray(arrsTases)));
     }
 
     public static string EmmitFile(string fileName, string sAsnFileName, System.Collections.Generic.IEnumerable<string> arrsModules)
     {
-        SparkRuntime.lang = Ast.ProgrammingLanguage.Html;
+        TemplateRuntime.lang = Ast.ProgrammingLanguage.Html;
         return Call(fileName, "EmmitFile", Arg("sAsnFileName", Str(sAsnFileName)), Arg("arrsModules", StrArray(arrsModules)));
     }
 
     public static string EmmitFilePart2(string fileName, string sFileName, string sAsn1Content)
     {
-        SparkRuntime.lang = Ast.ProgrammingLanguage.Html;
+        TemplateRuntime.lang = Ast.ProgrammingLanguage.Html;
         return Call(fileName, "EmmitFilePart2", Arg("sFileName", Str(sFileName)), Arg("sAsn1Content", Str(sAsn1Content)));
     }
 
     public static string RootHtml(string fileName, System.Collections.Generic.IEnumerable<string> arrsFiles1, System.Collections.Generic.IEnumerable<string> arrsFiles2, bool bIntegerSizeMustBeExplained, bool bRealSizeMustBeExplained, bool bLengthSizeMustBeExplained, bool bWithComponentMustBeExplained, bool bZeroBitsMustBeExplained)
     {
-        SparkRuntime.lang = Ast.ProgrammingLanguage.Html;
+        TemplateRuntime.lang = Ast.ProgrammingLanguage.Html;
         return Call(fileName, "RootHtml",
             Arg("arrsFiles1", StrArray(arrsFiles1)),
             Arg("arrsFiles2", StrArray(arrsFiles2)),
