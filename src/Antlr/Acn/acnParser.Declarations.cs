@@ -10,7 +10,6 @@ using IDictionary	= System.Collections.IDictionary;
 using Hashtable 	= System.Collections.Hashtable;
 
 
-using Antlr.Runtime;
 
 public partial class acnParser : Parser 
 {

@@ -917,7 +917,7 @@ public partial class asn1Parser : Parser
     	    case UTCTime:
     	    case 163:
     	    case 165:
-    	    case 175:
+    	    case T__175:
     	    {
     	        alt66 = 1;
     	        }
@@ -950,7 +950,7 @@ public partial class asn1Parser : Parser
     	    // An opening brace starts a value here, not a type, so nested braces inside a
     	    // parameter list are read as values.
     	    case L_BRACKET:
-    	    case 87:
+    	    case INT:
     	    case 140:
     	    case 141:
     	    case 142:

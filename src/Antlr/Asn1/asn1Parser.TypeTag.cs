@@ -70,7 +70,7 @@ public partial class asn1Parser : Parser
     	    DebugEnterAlt(1);
     	    {
     	    	DebugLocation(634, 9);
-    	    	char_Literal124=(IToken)Match(input,175,FOLLOW_175_in_typeTag975); 
+    	    	char_Literal124=(IToken)Match(input,T__175,FOLLOW_175_in_typeTag975); 
     	    	stream_175.Add(char_Literal124);
 
     	    	DebugLocation(634, 13);
@@ -199,7 +199,7 @@ public partial class asn1Parser : Parser
     	    	} finally { DebugExitSubRule(42); }
 
     	    	DebugLocation(634, 85);
-    	    	char_Literal127=(IToken)Match(input,176,FOLLOW_176_in_typeTag1005); 
+    	    	char_Literal127=(IToken)Match(input,T__176,FOLLOW_176_in_typeTag1005); 
     	    	stream_176.Add(char_Literal127);
 
     	    	DebugLocation(634, 91);
